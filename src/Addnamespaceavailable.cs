@@ -63,7 +63,7 @@ namespace BRITEZA.XTrend.FS
 
         private void jButton1_Click(object sender, EventArgs e)
         {
-            BRITEZA.XTrend.FS.Core.Namespace ns;
+            Namespace ns;
             SortedDictionary<string, FileContent> idx_sln;
             foreach (ListViewItem i in jListView2.Items)
             {

@@ -15,7 +15,7 @@ namespace BRITEZA.XTrend.FS
     {
 
         //XML的路经
-        public static string XMLDocPath = "system\\CustomIDXGroup.xml";
+        public static string XMLDocPath = Path.Combine("system", "CustomIDXGroup.xml");
         /// <summary>
         /// Static, so the selection is shared by every instance; LoadTree reselects a namespace
         /// only when both values are non-empty.

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 
 using BRITEZA.XTrend.FS.TextEditor;
-using IFinanceScript;
 using BRITEZA.XTrend.FS.TextEditor.Gui.InsightWindow;
 namespace BRITEZA.XTrend.FS
 {

@@ -1,21 +1,15 @@
 using BRITEZA.Collections.Generic;
-using BRITEZA.DBY.TickData;
 using BRITEZA.XTrend.FS.Core;
 using BRITEZA.XTrend.FS.TextEditor;
-using BRITEZA.XTrend.FS.TextEditor.Actions;
 using BRITEZA.XTrend.FS.TextEditor.Document;
-using BRITEZA.XTrend.FS.TextEditor.Gui.Completion;
 using BRITEZA.XTrend.FS.TextEditor.Gui.CompletionWindow;
 using BRITEZA.XTrend.FS.TextEditor.Gui.InsightWindow;
-using BRITEZA.XTrend.FS.TextEditor.Properties;
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Text;
 using System.Windows.Forms;
 using BRITEZA.XTrend.Common;
-using BRITEZA.ClientData.Core;
-using BRITEZA.XTrend.Core;
 
 namespace BRITEZA.XTrend.FS
 {

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Xml;
 using System.IO;
 using BRITEZA.XTrend.FS.Core;
-using BRITEZA.DBY.Framework;
 using BRITEZA.DBY.MVC;
 using BRITEZA.DBY.MVC.SmartParts;
 using BRITEZA.DBY.IoC;
@@ -25,7 +24,7 @@ namespace BRITEZA.XTrend.FS {
             StartPosition = FormStartPosition.CenterScreen;
             // Field initialisers run before the constructor body, so dir is already "system" here.
             // The path is relative to the process working directory.
-            slngroupcfg = dir + "\\CustomIDXGroup.xml";
+            slngroupcfg = Path.Combine(dir, "CustomIDXGroup.xml");
         }
 
         IdxController idxController = null;

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using BRITEZA.DBY.Remoting;
 using System.IO;
-using BRITEZA.DBY.FS.SLNCore;
+using BRITEZA.XTrend.FS.Core;
 
 namespace BRITEZA.XTrend.FS
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using BRITEZA.DBY.FS.SLNCore;
 using BRITEZA.Collections.Generic;
 using System.Xml;
 using System.Collections;
