@@ -128,14 +128,3 @@ namespace BRITEZA.XTrend.FS.Core
         public static IAccessor GetIAccessor() { throw new NotImplementedException(); }
     }
 }
-
-namespace BRITEZA.XTrend.FS.ClientData
-{
-    using BRITEZA.XTrend.FS.Core;
-
-    public class ScriptFunctionFactory
-    {
-        /// <summary>Daily bars of one stock from the CSV that CustomConfig.MarketDataFile names.</summary>
-        public static IFinanceScript CreateFinanceInterface() { throw new NotImplementedException(); }
-    }
-}
