@@ -420,7 +420,7 @@ namespace BRITEZA.XTrend.FS {
                         IDXCustomContextMenuStrip.Items[3].Visible = true;  //删除
                         IDXCustomContextMenuStrip.Items[4].Visible = false;
                         IDXCustomContextMenuStrip.Items[5].Visible = false;
-                        IDXCustomContextMenuStrip.Items[6].Visible = false;  //导入指标文件
+                        IDXCustomContextMenuStrip.Items[6].Visible = true;   //导入指标文件
                     } else if ((int)theNode.Tag == 3) {//三级节点为名称空间
                         IDXCustomContextMenuStrip.Items[0].Visible = false;
                         IDXCustomContextMenuStrip.Items[1].Visible = true;
