@@ -359,24 +359,24 @@ namespace BRITEZA.XTrend.FS {
 
         /// <summary>
         /// A formula cannot be deleted on its own. Deleting one removes its whole namespace, both
-        /// in storage and in the tree. TreeNodeCollection.Remove detaches the node from whichever
-        /// parent holds it, so calling it on the root collection works for nested nodes as well.
+        /// in storage and in the tree. TreeNode.Remove detaches the node from whichever parent holds
+        /// it; the root collection's Remove does not under Mono.
         /// </summary>
         private void 删除指标ToolStripMenuItem_Click(object sender, EventArgs e) {
             if ((int)SysIdxTreeView1.SelectedNode.Tag == 2) {
                 if (IsDelte("将删除这个分组下的所有指标，是否删除?")) {
                     sysindexmanage.DeleteGroup(SysIdxTreeView1.SelectedNode);
-                    SysIdxTreeView1.Nodes.Remove(SysIdxTreeView1.SelectedNode);
+                    SysIdxTreeView1.SelectedNode.Remove();
                 }
             } else if ((int)SysIdxTreeView1.SelectedNode.Tag == 3) {
                 if (IsDelte("将删除这个名称空间下的所有指标，是否删除？")) {
                     sysindexmanage.DeleteNameSpace(SysIdxTreeView1.SelectedNode.Parent.Name, SysIdxTreeView1.SelectedNode.Text);
-                    SysIdxTreeView1.Nodes.Remove(SysIdxTreeView1.SelectedNode);
+                    SysIdxTreeView1.SelectedNode.Remove();
                 }
             } else if ((int)SysIdxTreeView1.SelectedNode.Tag == 4) {
                 if (IsDelte("不能删除名称空间下的单个指标，是否删除指标所在名称空间下的所有指标?")) {
                     sysindexmanage.DeleteNameSpace(SysIdxTreeView1.SelectedNode.Parent.Parent.Name, SysIdxTreeView1.SelectedNode.Parent.Text);
-                    SysIdxTreeView1.Nodes.Remove(SysIdxTreeView1.SelectedNode.Parent);
+                    SysIdxTreeView1.SelectedNode.Parent.Remove();
                 }
             }
         }
@@ -530,17 +530,17 @@ namespace BRITEZA.XTrend.FS {
             if ((int)IDXtreeView.SelectedNode.Tag == 2) {
                 if (IsDelte("将删除这个分组下的所有指标，是否删除?")) {
                     customindexmanage.DeleteGroup(IDXtreeView.SelectedNode);
-                    IDXtreeView.Nodes.Remove(IDXtreeView.SelectedNode);
+                    IDXtreeView.SelectedNode.Remove();
                 }
             } else if ((int)IDXtreeView.SelectedNode.Tag == 3) {
                 if (IsDelte("将删除这个名称空间下的所有指标，是否删除？")) {
                     customindexmanage.DeleteNameSpace(IDXtreeView.SelectedNode);
-                    IDXtreeView.Nodes.Remove(IDXtreeView.SelectedNode);
+                    IDXtreeView.SelectedNode.Remove();
                 }
             } else if ((int)IDXtreeView.SelectedNode.Tag == 4) {
                 if (IsDelte("不能删除名称空间下的单个指标，是否删除指标所在名称空间下的所有指标?")) {
                     customindexmanage.DeleteNameSpace(IDXtreeView.SelectedNode.Parent);
-                    IDXtreeView.Nodes.Remove(IDXtreeView.SelectedNode.Parent);
+                    IDXtreeView.SelectedNode.Parent.Remove();
                 }
             }
         }

@@ -73,30 +73,130 @@ namespace BRITEZA.DBY.Remoting
         List<SLNFileInfo> GetSolutionLib();
         /// <summary>Every system formula file.</summary>
         List<IndexFileInfo> GetIndexFiles();
-        /// <summary>Stores a formula file, replacing the one of the same namespace and first indicator.</summary>
+        /// <summary>Stores a formula file, replacing the stored files of its namespace that share an indicator name with it.</summary>
         void SaveIndexFile(IndexFileInfo file);
     }
 }
 
 namespace BRITEZA.XTrend.Services
 {
+    using System.IO;
+    using System.Xml.Serialization;
     using BRITEZA.DBY.Remoting;
 
-    public class RemotingService : IDBYFactory
+    /// <summary>Answers every call from the XML files in its folder: read on each call, written on each change.</summary>
+    public class RemotingService : IDBYFactory, ISchemaSelector, ISchemaNodeAnalyse
     {
+        private const string GroupFile = "groups.xml";
+        private const string SchemaFile = "schema.xml";
+        private const string SolutionFile = "solutions.xml";
+        private const string IndexFile = "indexfiles.xml";
+
+        private readonly string folder;
+
         public RemotingService(string uri)
         {
-            throw new NotImplementedException();
+            folder = Path.GetFullPath(uri);
+            if (!Directory.Exists(folder))
+            {
+                Directory.CreateDirectory(folder);
+                string seed = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "seed");
+                foreach (string file in Directory.GetFiles(seed, "*.xml"))
+                {
+                    File.Copy(file, Path.Combine(folder, Path.GetFileName(file)));
+                }
+            }
         }
 
         public ISchemaSelector GetSchemaSelector()
         {
-            throw new NotImplementedException();
+            return this;
         }
 
         public ISchemaNodeAnalyse GetSchemaNodeAnalyse()
         {
-            throw new NotImplementedException();
+            return this;
+        }
+
+        public IList<SchemaNode> GetAllNodes()
+        {
+            return Read<SchemaNode>(SchemaFile);
+        }
+
+        public IList<SchemaNode> GetSubNodes(string nodeId)
+        {
+            return Read<SchemaNode>(SchemaFile).FindAll(n => n.ParentId == nodeId);
+        }
+
+        public List<IndexGroup> GetIndexGroup()
+        {
+            return Read<IndexGroup>(GroupFile);
+        }
+
+        public void AddIndexGroup(IndexGroup group)
+        {
+            List<IndexGroup> groups = Read<IndexGroup>(GroupFile);
+            groups.Add(group);
+            Write(GroupFile, groups);
+        }
+
+        public void UpdateIndexGroup(IndexGroup group)
+        {
+            List<IndexGroup> groups = Read<IndexGroup>(GroupFile);
+            int i = groups.FindIndex(g => g.NodeId == group.NodeId);
+            if (i >= 0)
+            {
+                groups[i] = group;
+                Write(GroupFile, groups);
+            }
+        }
+
+        public void DeleteIndexGroup(string nodeId)
+        {
+            List<IndexGroup> groups = Read<IndexGroup>(GroupFile);
+            groups.RemoveAll(g => g.NodeId == nodeId);
+            Write(GroupFile, groups);
+        }
+
+        public void DeleteIndex(string ns)
+        {
+            List<IndexFileInfo> files = Read<IndexFileInfo>(IndexFile);
+            files.RemoveAll(f => f.ns == ns);
+            Write(IndexFile, files);
+        }
+
+        public List<SLNFileInfo> GetSolutionLib()
+        {
+            return Read<SLNFileInfo>(SolutionFile);
+        }
+
+        public List<IndexFileInfo> GetIndexFiles()
+        {
+            return Read<IndexFileInfo>(IndexFile);
+        }
+
+        public void SaveIndexFile(IndexFileInfo file)
+        {
+            List<IndexFileInfo> files = Read<IndexFileInfo>(IndexFile);
+            files.RemoveAll(f => f.ns == file.ns && f.indexs.Exists(n => file.indexs.Contains(n)));
+            files.Add(file);
+            Write(IndexFile, files);
+        }
+
+        private List<T> Read<T>(string name)
+        {
+            using (FileStream stream = File.OpenRead(Path.Combine(folder, name)))
+            {
+                return (List<T>)new XmlSerializer(typeof(List<T>)).Deserialize(stream);
+            }
+        }
+
+        private void Write<T>(string name, List<T> items)
+        {
+            using (FileStream stream = File.Create(Path.Combine(folder, name)))
+            {
+                new XmlSerializer(typeof(List<T>)).Serialize(stream, items);
+            }
         }
     }
 }

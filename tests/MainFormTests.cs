@@ -1,0 +1,54 @@
+using System.Reflection;
+using System.Windows.Forms;
+using BRITEZA.DBY.Remoting;
+using BRITEZA.XTrend.Common;
+using BRITEZA.XTrend.FS;
+using BRITEZA.XTrend.Services;
+using Xunit;
+
+namespace FS.Tests
+{
+    public class MainFormTests
+    {
+        /// <summary>Starts the main window the way the Shell does.</summary>
+        internal static MainFSForm Start(bool admin)
+        {
+            IdxController controller = new IdxController();
+            controller.State["Identity"] = new Identity("user", admin);
+            MainFSForm form = new MainFSForm();
+            form.IdxController = controller;
+            form.RemotingService = new RemotingService(CustomConfig.RemotingURI);
+            form.Init();
+            return form;
+        }
+
+        internal static TreeView Tree(MainFSForm form, string name)
+        {
+            return (TreeView)typeof(MainFSForm).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        [Fact]
+        public void StartLoadsBothTrees()
+        {
+            TestEnv.Fresh();
+            MainFSForm form = Start(true);
+            TreeView system = Tree(form, "SysIdxTreeView1");
+            TreeView custom = Tree(form, "IDXtreeView");
+            Assert.Equal("系统指标（公式组）", system.Nodes[0].Text);
+            Assert.NotEmpty(system.Nodes[0].Nodes);
+            Assert.Equal("自定义指标组", custom.Nodes[0].Text);
+            Assert.True(custom.Enabled);
+        }
+
+        [Fact]
+        public void NonAdministratorIsToldAndCannotEditCustomTree()
+        {
+            TestEnv.Fresh();
+            var text = TestEnv.AnswerMessageBox(DialogResult.OK);
+            MainFSForm form = Start(false);
+            Assert.Contains("该功能仅限系统管理员操作", text());
+            Assert.False(Tree(form, "IDXtreeView").Enabled);
+            Assert.NotEmpty(Tree(form, "SysIdxTreeView1").Nodes[0].Nodes);
+        }
+    }
+}
