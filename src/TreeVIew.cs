@@ -111,7 +111,7 @@ namespace BRITEZA.XTrend.FS
                 }
             }
             else if (exp != null)
-                node = new LeafeNode(null, exp.ToString());
+                node = new LeafeNode(parents2.Count != 0 ? parents2[parents2.Count - 1] : null, exp.ToString());
 
             return (SLNNODE)node;
         }

@@ -147,14 +147,14 @@ namespace FS.Tests
             FakeServer server = new FakeServer();
             SLNFileInfo sln = new SLNFileInfo();
             sln.nodeid = "1";
-            sln.content = "S1: close>open AND VOL>MA(VOL,5) OR CLOSE>REF(CLOSE,1);";
+            sln.content = "S1: close>open AND VOL>MA(VOL,5) OR CLOSE>REF(CLOSE,1) OR CROSS(CLOSE,OPEN);";
             server.Solutions.Add(sln);
             SLNManage manage = new SLNManage(server);
             manage.LoadSLNFileInfo();
             SLNNODE tree = manage.CreateEditorTree("1");
             Assert.Equal("或", tree.tree_node.Text);
             new Traversal().joinToString(tree);
-            Assert.Equal("((CLOSE>OPEN)&(VOL>MA(VOL,5)))|(CLOSE>REF(CLOSE,1))", tree.expressions);
+            Assert.Equal("((CLOSE>OPEN)&(VOL>MA(VOL,5)))|(CLOSE>REF(CLOSE,1))|(CROSS(CLOSE,OPEN))", tree.expressions);
             string first = Node(sln.content.ToUpper().Substring(4).TrimEnd(';')).ToString();
             Assert.Equal(first, Node(tree.expressions).ToString());
         }
