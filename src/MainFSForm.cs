@@ -574,6 +574,7 @@ namespace BRITEZA.XTrend.FS {
                     if (fileInfo != null) {  
                         //添加到树
                         customindexmanage.CreateNewNameSpace(this.IDXtreeView.SelectedNode.Name,fileInfo.ns);
+                        customindexmanage.LoadIndex();
                     } else {
                         MessageBox.Show("导入文件失败");             
                     }   

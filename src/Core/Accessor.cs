@@ -169,6 +169,9 @@ namespace BRITEZA.XTrend.FS.Core
             file.nickname = p.NickName;
             file.comment = p.Comment;
             file.parasComment = new List<string>(p.ParaNotes);
+            // Parameters past the last note are shown as having none.
+            while (file.parasComment.Count > 0 && file.parasComment[file.parasComment.Count - 1] == "")
+                file.parasComment.RemoveAt(file.parasComment.Count - 1);
             file.content = content;
             if (!Globals.NsToIDXTable.ContainsKey(file.ns))
                 Globals.NsToIDXTable[file.ns] = new SortedDictionary<string, FileContent>();
