@@ -18,9 +18,6 @@ namespace FS.Tests
 
         void Open()
         {
-            IAccessor accessor = IAccessorFactroy.GetIAccessor();
-            accessor.DBYFactory = new RemotingService(CustomConfig.RemotingURI);
-            accessor.InitIdxFiles();
             form = MainFormTests.Start(true);
             form.Show();
         }

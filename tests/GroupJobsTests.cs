@@ -19,12 +19,8 @@ namespace FS.Tests
         TreeView sys;
         TreeView cus;
 
-        /// <summary>Starts the window on this test's server; the formulas are read from it first (the accessor is shared).</summary>
         void Open()
         {
-            IAccessor accessor = IAccessorFactroy.GetIAccessor();
-            accessor.DBYFactory = new RemotingService(CustomConfig.RemotingURI);
-            accessor.InitIdxFiles();
             form = MainFormTests.Start(true);
             sys = MainFormTests.Tree(form, "SysIdxTreeView1");
             cus = MainFormTests.Tree(form, "IDXtreeView");

@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using BRITEZA.DBY.Remoting;
 using BRITEZA.XTrend.Common;
 using BRITEZA.XTrend.FS;
+using BRITEZA.XTrend.FS.Core;
 using BRITEZA.XTrend.Services;
 using Xunit;
 
@@ -10,9 +11,15 @@ namespace FS.Tests
 {
     public class MainFormTests
     {
-        /// <summary>Starts the main window the way the Shell does.</summary>
+        /// <summary>
+        /// Starts the main window the way the Shell does, on this test's server; the formulas are
+        /// read from it first because the accessor is shared and Init loads them only once.
+        /// </summary>
         internal static MainFSForm Start(bool admin)
         {
+            IAccessor accessor = IAccessorFactroy.GetIAccessor();
+            accessor.DBYFactory = new RemotingService(CustomConfig.RemotingURI);
+            accessor.InitIdxFiles();
             IdxController controller = new IdxController();
             controller.State["Identity"] = new Identity("user", admin);
             MainFSForm form = new MainFSForm();
