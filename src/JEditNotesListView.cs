@@ -241,6 +241,9 @@ namespace BRITEZA.XTrend.FS
                 editBox.Size = new Size(columnR - columnL, li.Bounds.Bottom - li.Bounds.Top);
                 editBox.Location = new Point(columnL, li.Bounds.Y);
                 editBox.Show();
+                // Under Mono a box first shown this late lies under the rows until it is added again.
+                Controls.Remove(editBox);
+                Controls.Add(editBox);
                 editBox.Text = subItemText;
                 editBox.SelectAll();
                 editBox.Focus();
