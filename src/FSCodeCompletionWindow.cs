@@ -80,6 +80,7 @@ namespace BRITEZA.XTrend.FS
             Point p = textArea.GetPositionFromCharIndex(textArea.Caret.Offset);
             window.Location = textArea.PointToScreen(new Point(p.X, p.Y + textArea.Font.Height + 2));
             window.Show();
+            textArea.KeyDown += window.TextAreaKeyDown;
             // Showing the window may activate it: the text takes the keys back and keeps
             // its selection (a TextBox focused for the first time selects all).
             int start = textArea.SelectionStart;
@@ -151,6 +152,24 @@ namespace BRITEZA.XTrend.FS
             // Esc is consumed; any other key goes in.
             Close();
             return ch == '\u001b';
+        }
+
+        /// <summary>Up and Down move the selection; the text keeps its caret.</summary>
+        void TextAreaKeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode != Keys.Up && e.KeyCode != Keys.Down)
+            {
+                return;
+            }
+            int i = listBox.SelectedIndex + (e.KeyCode == Keys.Down ? 1 : -1);
+            listBox.SelectedIndex = Math.Max(0, Math.Min(listBox.Items.Count - 1, i));
+            e.Handled = true;
+        }
+
+        protected override void OnClosed(EventArgs e)
+        {
+            control.ActiveTextAreaControl.TextArea.KeyDown -= TextAreaKeyDown;
+            base.OnClosed(e);
         }
 
         public void HandleMouseWheel(MouseEventArgs e)

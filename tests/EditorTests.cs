@@ -98,11 +98,15 @@ namespace FS.Tests
             Assert.All(list, s => Assert.StartsWith("MA", s));
             Assert.Equal("A:=1;\r\nB:=ma", control.Document.TextContent);
 
+            MethodInfo onKeyDown = typeof(TextArea).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance);
+            foreach (Keys key in new[] { Keys.Down, Keys.Down, Keys.Up })
+                onKeyDown.Invoke(textArea, new object[] { new KeyEventArgs(key) });
+            Assert.Equal(list[2], List()[0]);
             Type("\r");
             Assert.Null(List());
-            Assert.Equal("A:=1;\r\nB:=MA", control.Document.TextContent);
+            Assert.Equal("A:=1;\r\nB:=" + list[2], control.Document.TextContent);
             Type("\r");
-            Assert.Equal("A:=1;\r\nB:=MA\r\n", control.Document.TextContent);
+            Assert.Equal("A:=1;\r\nB:=" + list[2] + "\r\n", control.Document.TextContent);
         }
 
         [Fact]
