@@ -253,6 +253,12 @@ namespace BRITEZA.XTrend.FS
                 IDXInputErrorShow("名称空间不能为空!");
                 return;
             }
+            // A namespace typed here must be new: both trees share the formula tables by namespace.
+            if (!nsTextBox.ReadOnly && (new SystemIndexManage().IsExistNameSpace(NameSpace) || new CustomIndexManage().IsExistNameSpace(NameSpace)))
+            {
+                IDXInputErrorShow("名称空间已存在!");
+                return;
+            }
             if (!CheckFormula())
                 return;
             if (Idxes.Count == 0)
@@ -274,6 +280,7 @@ namespace BRITEZA.XTrend.FS
                 new SystemIndexManage().CreateNewNameSpace(groupId, file.ns);
             else
                 new CustomIndexManage().CreateNewNameSpace(groupId, file.ns);
+            nsTextBox.ReadOnly = true;
             IDXInputErrorShow("保存成功!");
         }
 

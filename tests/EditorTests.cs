@@ -99,7 +99,7 @@ namespace FS.Tests
             Assert.Equal("A:=1;\r\nB:=ma", control.Document.TextContent);
 
             MethodInfo onKeyDown = typeof(TextArea).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance);
-            foreach (Keys key in new[] { Keys.Down, Keys.Down, Keys.Up })
+            foreach (Keys key in new[] { Keys.Down, Keys.Up, Keys.Down })
                 onKeyDown.Invoke(textArea, new object[] { new KeyEventArgs(key) });
             Assert.Equal(list[2], List()[0]);
             Type("\r");

@@ -210,6 +210,14 @@ namespace FS.Tests
                 Body(ed).LoadString("M := 1;");
                 Click(ed, "saveButton");
                 Assert.Equal("1|公式中没有指标!|-|-", Rows(ed.OutputListView));
+
+                // A typed namespace that either tree holds already.
+                foreach (string taken in new[] { "MAS", "MY" })
+                {
+                    Set(ed, "nsTextBox", taken);
+                    Click(ed, "saveButton");
+                    Assert.Equal("1|名称空间已存在!|-|-", Rows(ed.OutputListView));
+                }
             });
             Assert.DoesNotContain(Globals.CustomIndexList, f => f.ns == "X" || f.ns == "");
             Assert.Equal(new[] { "MY.A.fs" }, Directory.GetFiles(Path.Combine("system", "FS")).Select(Path.GetFileName));
