@@ -22,9 +22,12 @@ namespace BRITEZA.XTrend.FS
             this.Close();
         }
 
+        /// <summary>
+        /// The moves below walk a copy of the list: Mono's lists skip the next item after a Remove.
+        /// </summary>
         private void jButton2_Click(object sender, EventArgs e)
         {
-            foreach(ListViewItem i in jListView1.Items)
+            foreach(ListViewItem i in new System.Collections.ArrayList(jListView1.Items))
             {
                 // Only the text is copied because a ListViewItem can belong to one ListView at a
                 // time.
@@ -35,7 +38,7 @@ namespace BRITEZA.XTrend.FS
 
         private void jButton3_Click(object sender, EventArgs e)
         {
-            foreach (ListViewItem i in jListView1.SelectedItems)
+            foreach (ListViewItem i in new System.Collections.ArrayList(jListView1.SelectedItems))
             {
                 jListView2.Items.Add(i.Text);
                 jListView1.Items.Remove(i);
@@ -45,7 +48,7 @@ namespace BRITEZA.XTrend.FS
         private void jButton5_Click(object sender, EventArgs e)
         {
  
-            foreach (ListViewItem i in jListView2.Items)
+            foreach (ListViewItem i in new System.Collections.ArrayList(jListView2.Items))
             {
                 jListView1.Items.Add(i.Text);
                 jListView2.Items.Remove(i);
@@ -54,7 +57,7 @@ namespace BRITEZA.XTrend.FS
 
         private void jButton4_Click(object sender, EventArgs e)
         {
-            foreach (ListViewItem i in jListView2.SelectedItems)
+            foreach (ListViewItem i in new System.Collections.ArrayList(jListView2.SelectedItems))
             {
                 jListView1.Items.Add(i.Text);
                 jListView2.Items.Remove(i);

@@ -1,8 +1,10 @@
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using System.Xml;
 using BRITEZA.XTrend.FS;
+using BRITEZA.XTrend.FS.Core;
 using Xunit;
 
 namespace FS.Tests
@@ -44,6 +46,24 @@ namespace FS.Tests
             Assert.Equal(expected, Show(root.Tree.Nodes));
             Assert.Equal(expected, Show(Load(cfg).Tree.Nodes));
             Assert.Same(g.findgroup("a").findNamespace("MAS"), root.findNODE(g.findgroup("a").findNamespace("MAS").treenode));
+        }
+
+        [Fact]
+        public void PickingAllNamespacesAddsEachWithItsFormulas()
+        {
+            string cfg = Path.Combine(TestEnv.Fresh(), "groups.xml");
+            File.WriteAllText(cfg, File0);
+            Globals.NsToIDXTable.Clear();
+            foreach (string ns in new[] { "MAS", "OSC", "TREND", "VOLS" })
+                Globals.NsToIDXTable[ns] = new SortedDictionary<string, FileContent> { { ns + "1", new FileContent() } };
+            group b = Load(cfg).findGROUP("G").findgroup("b");
+            TestEnv.WhenShown("Addnamespaceavailable", f =>
+            {
+                ((Button)f.Controls.Find("jButton2", true).Single()).PerformClick();
+                ((Button)f.Controls.Find("jButton1", true).Single()).PerformClick();
+            });
+            new Addnamespaceavailable(b).ShowDialog();
+            Assert.Equal("G(a(MAS(MA1)) b(MAS(MAS1) OSC(OSC1) TREND(TREND1) VOLS(VOLS1)))", Show(Load(cfg).Tree.Nodes));
         }
     }
 }
