@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using BRITEZA.XTrend.FS.Core;
 using BRITEZA.XTrend.FS.TextEditor;
+using BRITEZA.XTrend.FS.TextEditor.Document;
 using BRITEZA.XTrend.FS.TextEditor.Gui.CompletionWindow;
 
 namespace BRITEZA.XTrend.FS
@@ -47,10 +48,10 @@ namespace BRITEZA.XTrend.FS
             int caret = control.ActiveTextAreaControl.Caret.Offset;
             string text = control.Document.GetText(0, caret);
             // The dot is either the char being typed or the one before the word being typed.
-            int end = firstChar == '.' ? text.Length : WordStart(text, text.Length) - 1;
+            int end = firstChar == '.' ? caret : TextUtilities.FindPrevWordStart(control.Document, caret) - 1;
             if (end >= 0 && (firstChar == '.' || text[end] == '.'))
             {
-                int start = WordStart(text, end);
+                int start = TextUtilities.FindPrevWordStart(control.Document, end);
                 string ns = text.Substring(start, end - start).ToUpper();
                 if (Globals.NsToIDXTable.ContainsKey(ns))
                 {
@@ -71,16 +72,6 @@ namespace BRITEZA.XTrend.FS
             {
                 data.Add(new CodeCompletionData(name, imageIndex));
             }
-        }
-
-        /// <summary>Start of the word (letters, digits, '_') that ends at end.</summary>
-        static int WordStart(string text, int end)
-        {
-            while (end > 0 && (Char.IsLetterOrDigit(text[end - 1]) || text[end - 1] == '_'))
-            {
-                end--;
-            }
-            return end;
         }
     }
 }

@@ -43,13 +43,10 @@ namespace BRITEZA.DBY.Remoting
     /// <summary>The signed-in user.</summary>
     public class Identity
     {
-        public Identity(string name, bool isAdministrator)
+        public Identity(bool isAdministrator)
         {
-            Name = name;
             IsAdministrator = isAdministrator;
         }
-
-        public string Name { get; private set; }
 
         public bool IsAdministrator { get; private set; }
     }

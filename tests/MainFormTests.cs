@@ -21,7 +21,7 @@ namespace FS.Tests
             accessor.DBYFactory = new RemotingService(CustomConfig.RemotingURI);
             accessor.InitIdxFiles();
             IdxController controller = new IdxController();
-            controller.State["Identity"] = new Identity("user", admin);
+            controller.State["Identity"] = new Identity(admin);
             MainFSForm form = new MainFSForm();
             form.IdxController = controller;
             form.RemotingService = new RemotingService(CustomConfig.RemotingURI);

@@ -17,7 +17,7 @@ namespace BRITEZA.Shell
             Application.EnableVisualStyles();
             bool admin = ConfigurationManager.AppSettings["IsAdministrator"] == "true";
             IdxController controller = new IdxController();
-            controller.State["Identity"] = new Identity(Environment.UserName, admin);
+            controller.State["Identity"] = new Identity(admin);
             MainFSForm form = new MainFSForm();
             form.IdxController = controller;
             form.RemotingService = new RemotingService(CustomConfig.RemotingURI);
