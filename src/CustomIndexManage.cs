@@ -553,16 +553,13 @@ namespace BRITEZA.XTrend.FS
             XmlElement root = xmldoc.DocumentElement;
             XmlNodeList nodelist = root.ChildNodes;
 
-                // Only direct children are handled. Namespaces in nested subgroups do not have
-                // their files or globals removed, although their XML is wiped along with the
-                // subgroup.
+                // Subgroups are deleted the same way, so the namespaces at any depth have their
+                // files and globals removed.
                 foreach (TreeNode noden in groupnode.Nodes)
                 {
                     if ((int)noden.Tag == 2)  //如果子节点是组
                     {
-                        // The XML document was loaded once, so removals here and the final one all
-                        // act on the same document.
-                        DelIndexNodeFormXml(noden.Name, nodelist);
+                        DeleteGroup(noden);
                     }
                     else if ((int)noden.Tag == 3)  //如果子节点是namespace
                     {

@@ -274,10 +274,12 @@ namespace BRITEZA.XTrend.FS {
             if (!idxController.Identity.IsAdministrator) return;
             SysIdxTreeView1.SelectedNode = e.Node;
             string checkName = e.Label;
-            // e.Label is null when the edit is cancelled. In that case the default group name is
-            // used, so checkName is never null past this point.
-            if (e.Label == null || e.Node.Text == "") {
-                checkName = "新建组";
+            // e.Label is null when the edit is cancelled. A cancelled or empty label keeps the old
+            // name, which for a new group is the default one; cancelling the edit stops the tree from
+            // putting an empty label in its place.
+            if (e.Label == null || e.Label == "") {
+                checkName = e.Node.Text;
+                e.CancelEdit = true;
             }
             if (checkName != null) {
                 // Tag -1 means the node was only added locally. The first commit creates the group
@@ -458,8 +460,9 @@ namespace BRITEZA.XTrend.FS {
             string checkName = e.Label;
             // This is the same null-label rule as the system tree. Here, however, the node text is
             // changed only when the user actually typed a label.
-            if (e.Label == null || e.Node.Text == "") {
-                checkName = "新建组";
+            if (e.Label == null || e.Label == "") {
+                checkName = e.Node.Text;
+                e.CancelEdit = true;
             }
             if (checkName != null) {
                 if ((int)e.Node.Tag == -1) {

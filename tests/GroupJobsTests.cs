@@ -37,13 +37,18 @@ namespace FS.Tests
             Call(handler, node.TreeView, EventArgs.Empty);
         }
 
-        /// <summary>A menu item that starts a label edit, then the label typed (null: none) and Enter.</summary>
+        /// <summary>A menu item that starts a label edit, then the label typed and Enter (null: Esc, as Mono's edit box cancels).</summary>
         void Label(string menu, TreeNode node, string label)
         {
             TreeView tree = node.TreeView;
             Click(menu, node);
-            if (label != null) tree.Controls.OfType<TextBox>().Single().Text = label;
-            tree.SelectedNode.EndEdit(false);
+            if (label == null)
+                typeof(TreeView).GetMethod("LabelEditCancelled", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tree, new object[] { null, EventArgs.Empty });
+            else
+            {
+                tree.Controls.OfType<TextBox>().Single().Text = label;
+                tree.SelectedNode.EndEdit(false);
+            }
         }
 
         TreeNode NewGroup(TreeNode parent, string label)
@@ -103,8 +108,12 @@ namespace FS.Tests
             TreeNode sub = NewGroup(Find(sys, "G1"), "短线");
             TreeNode top = NewGroup(sys.Nodes[0], null);
             Assert.Equal("新建组", top.Text);
+            Assert.Equal("新建组", NewGroup(sys.Nodes[0], "").Text);
             Label("重命名ToolStripMenuItem1_Click", sub, "超短线");
-            Assert.Equal(6, Server().GetIndexGroup().Count);
+            Label("重命名ToolStripMenuItem1_Click", sub, null);
+            Label("重命名ToolStripMenuItem1_Click", sub, "");
+            Assert.Equal("超短线", sub.Text);
+            Assert.Equal(7, Server().GetIndexGroup().Count);
             IndexGroup stored = Group(sub.Name);
             Assert.Equal(new[] { "超短线", "G1" }, new[] { stored.NodeName, stored.ParentId });
             Assert.Empty(stored.Namespace);
@@ -116,7 +125,7 @@ namespace FS.Tests
             Assert.True(manage.CheckGroupName("", "新建组"));
 
             Open();
-            Assert.Equal("趋势类 量能类 新建组", string.Join(" ", sys.Nodes[0].Nodes.Cast<TreeNode>().Select(n => n.Text)));
+            Assert.Equal("趋势类 量能类 新建组 新建组", string.Join(" ", sys.Nodes[0].Nodes.Cast<TreeNode>().Select(n => n.Text)));
             Assert.Equal("G1", Find(sys, sub.Name).Parent.Name);
         }
 
@@ -183,13 +192,16 @@ namespace FS.Tests
             TreeNode mine = NewGroup(root, "我的组");
             NewGroup(mine, "子组");
             Label("重命名ToolStripMenuItem2_Click", mine, "常用");
+            Label("重命名ToolStripMenuItem2_Click", mine, null);
+            Label("重命名ToolStripMenuItem2_Click", mine, "");
+            NewGroup(root, "");
             CustomIndexManage manage = new CustomIndexManage();
             Assert.True(manage.CheckGroupName(root.Name, "常用"));
             Assert.True(manage.CheckGroupName(mine.Name, "子组"));
             Assert.False(manage.CheckGroupName(root.Name, "子组"));
 
             Open();
-            Assert.Equal("自定义指标组:2(常用:2(子组:2))", Show(cus.Nodes));
+            Assert.Equal("自定义指标组:2(常用:2(子组:2) 新建组:2)", Show(cus.Nodes));
         }
 
         [Fact]
@@ -200,11 +212,14 @@ namespace FS.Tests
             TreeNode root = cus.Nodes[0];
             TreeNode outer = NewGroup(root, "A");
             TreeNode inner = NewGroup(outer, "B");
-            string src = Path.GetFullPath("NSR.fs");
-            File.WriteAllText(src, "NAMESPACE NSR;\nX1: CLOSE;\n");
-            using (FileStream stream = File.OpenRead(src))
+            foreach (string ns in new[] { "NSR", "NSB" })
             {
-                Assert.NotNull(IAccessorFactroy.GetIAccessor().ImportIDXFile(stream, src));
+                string src = Path.GetFullPath(ns + ".fs");
+                File.WriteAllText(src, "NAMESPACE " + ns + ";\nX1: CLOSE;\n");
+                using (FileStream stream = File.OpenRead(src))
+                {
+                    Assert.NotNull(IAccessorFactroy.GetIAccessor().ImportIDXFile(stream, src));
+                }
             }
             CustomIndexManage manage = new CustomIndexManage();
             manage.CreateNewNameSpace(root.Name, "NSR");
@@ -212,9 +227,10 @@ namespace FS.Tests
             manage.CreateNewNameSpace(inner.Name, "NSB");
             Call("LoadCustomIndexTree");
             string file = Globals.GetFileFullName("NSR", "X1");
-            Assert.True(File.Exists(file));
+            string nested = Globals.GetFileFullName("NSB", "X1");
+            Assert.True(File.Exists(file) && File.Exists(nested));
 
-            Delete(Find(cus, "X1"), DialogResult.OK);
+            Delete(Find(cus, "NSR").Nodes[0], DialogResult.OK);
             Assert.False(File.Exists(file));
             Assert.False(Globals.NsToIDXTable.ContainsKey("NSR"));
             Assert.DoesNotContain(Globals.CustomIndexList, f => f.ns == "NSR");
@@ -224,6 +240,7 @@ namespace FS.Tests
             manage = new CustomIndexManage();
             Assert.False(manage.CheckGroupName(root.Name, "A") || manage.CheckGroupName(outer.Name, "B"));
             Assert.Null(manage.ExistNameSpaceGroupID("NSB"));
+            Assert.False(File.Exists(nested) || Globals.NsToIDXTable.ContainsKey("NSB"));
             Open();
             Assert.Equal("自定义指标组:2", Show(cus.Nodes));
         }
