@@ -33,7 +33,9 @@ namespace BRITEZA.XTrend.FS.Example
                 Console.WriteLine(file.nodeid + ": " + sln.getSLNInfoDescription(file.nodeid));
                 SLNNODE tree = sln.CreateEditorTree(file.nodeid);
                 Print(tree.tree_node, 1);
-                new Traversal().joinToString(tree);
+                // A one-condition solution is a single leaf: the condition is its own formula.
+                if (tree.node_type == slnnodetype.insidenode)
+                    new Traversal().joinToString(tree);
                 Console.WriteLine("  joinToString: " + tree.expressions);
             }
             TreeNode folder = sln.rootTreeNodes[0];
