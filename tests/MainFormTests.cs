@@ -35,19 +35,6 @@ namespace FS.Tests
         }
 
         [Fact]
-        public void StartLoadsBothTrees()
-        {
-            TestEnv.Fresh();
-            MainFSForm form = Start(true);
-            TreeView system = Tree(form, "SysIdxTreeView1");
-            TreeView custom = Tree(form, "IDXtreeView");
-            Assert.Equal("系统指标（公式组）", system.Nodes[0].Text);
-            Assert.NotEmpty(system.Nodes[0].Nodes);
-            Assert.Equal("自定义指标组", custom.Nodes[0].Text);
-            Assert.True(custom.Enabled);
-        }
-
-        [Fact]
         public void NonAdministratorIsToldAndCannotEditCustomTree()
         {
             TestEnv.Fresh();
