@@ -236,7 +236,7 @@ namespace BRITEZA.XTrend.FS
         {
             using (Idxdlg dlg = new Idxdlg(this))
             {
-                dlg.ShowDialog();
+                dlg.ShowDialog(this);
             }
         }
 

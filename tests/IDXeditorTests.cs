@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using BRITEZA.DBY.Remoting;
 using BRITEZA.XTrend.Common;
@@ -243,6 +244,19 @@ namespace FS.Tests
                 Assert.Equal("M := 1;\nA: MA(CLOSE,N)+M;\nX: 2;" + Environment.NewLine, Body(ed).Document.TextContent);
                 Assert.Equal(new[] { "A", "X" }, ed.Idxes);
                 Assert.Equal("A\nX", string.Join("\n", Ctl<ListBox>(ed, "idxListBox").Items.Cast<string>()));
+
+                // Mono gives a dialog shown without an owner to the form with the X input focus.
+                Form owner = null;
+                using (Form other = new Form())
+                {
+                    other.Show();
+                    Type x11 = typeof(Form).Assembly.GetType("System.Windows.Forms.XplatUIX11");
+                    x11.GetMethod("XSetInputFocus", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] {
+                        x11.GetField("DisplayHandle", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null), other.Handle, 2, IntPtr.Zero });
+                    TestEnv.WhenShown("Idxdlg", d => { owner = d.Owner; d.Close(); });
+                    Click(ed, "addIdxButton");
+                }
+                Assert.Same(ed, owner);
             });
         }
 
