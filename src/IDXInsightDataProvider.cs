@@ -118,8 +118,8 @@ namespace BRITEZA.XTrend.FS
 			bool letterOccouredBefore = false;
 			int start = text.Length;
 			// Scans right to left from the caret. Once a letter or digit has been seen, a '.'
-			// means a qualified name and a space or newline ends the word; dots and spaces before
-			// any letter are skipped.
+			// means a qualified name and any other character that can't be in a name (not a
+			// letter, digit or '_') ends the word; dots and spaces before any letter are skipped.
 			for (; start > 0; start--)
 			{
 				if (char.IsLetterOrDigit(text[start-1]))
@@ -133,7 +133,7 @@ namespace BRITEZA.XTrend.FS
 						dotBefore = true;
 						break;
 					}
-					if (text[start-1] == ' ' || text[start-1] == '\n')
+					if (!char.IsLetterOrDigit(text[start-1]) && text[start-1] != '_')
 					{
 						break;
 					}

@@ -167,6 +167,10 @@ namespace FS.Tests
 
             Type("\rY:=TNS.KDJ(");
             Assert.Equal("N, M", Hint());
+
+            // A '.' left of an operator is no qualified name.
+            Type(");\rZ:=1.5*EMA(");
+            Assert.Equal("X, N", Hint());
         }
 
         [Fact]
