@@ -45,7 +45,7 @@ namespace BRITEZA.XTrend.FS
         /// <param name="e"></param>
         private void jButton1_Click(object sender, EventArgs e)
         {
-            name = jTextBox2.Text; //获取用户输入的参数名
+            name = jTextBox2.Text.ToUpper(); //获取用户输入的参数名
             def_val = jTextBox1.Text; //获取用户输入的默认值
 
 
@@ -118,7 +118,7 @@ namespace BRITEZA.XTrend.FS
             //对参数名进行检测,是否和新参数名重复
             foreach (string str in ie.newParas)
             {
-                // These lookups compare exact case, so "ma" does not match "MA". Name clashes go
+                // The name was upper-cased when read, so "ma" matches "MA". Name clashes go
                 // to the output list rather than through IDXInputErrorShow: the list is cleared
                 // and one row of four columns is added.
                 if (name == str)
