@@ -34,6 +34,8 @@ namespace BRITEZA.XTrend.FS
         private List<string> parasNotes = new List<string>();
         private string groupId;
         private bool isSystem;
+        // The indicator the edited file defines ("" for a new file).
+        private string name;
 
         /// <summary>
         /// 打开编辑器
@@ -47,6 +49,7 @@ namespace BRITEZA.XTrend.FS
             InitializeComponent();
             this.groupId = groupId;
             this.isSystem = isSystem;
+            this.name = name;
             fsTextEditorControl1.OwnerForm = this;
             jEditListView1.SetParasDef(parasDef);
             jEditNotesListView1.SetParasNotes(parasNotes);
@@ -221,7 +224,13 @@ namespace BRITEZA.XTrend.FS
 
             string header = BuildHeader();
             int headerLines = header.Split('\n').Length - 1;
-            IParser file = ParseText(header + body);
+            IParser file = ParserFactory.CreateParser(SupportedLanguage.FS, new StringReader(header + body));
+            // Storing the file replaces any file of the namespace that shares an indicator with it.
+            List<IndexFileInfo> files = isSystem ? Globals.SystemIndexList : Globals.CustomIndexList;
+            foreach (IndexFileInfo other in files.FindAll(f => f.ns == NameSpace && !f.indexs.Contains(name)))
+                file.Taken.AddRange(other.indexs);
+            file.Parse();
+            Globals.SymTable.Clear();
             for (int i = 0; i < file.Errors.count; i++)
             {
                 ParseError error = file.Errors.list[i];
@@ -275,6 +284,8 @@ namespace BRITEZA.XTrend.FS
             file.parasComment.AddRange(parasNotes);
             file.content = BuildHeader() + fsTextEditorControl1.Document.TextContent;
             IAccessorFactroy.GetIAccessor().SaveIdxFile(file, isSystem);
+            // From now on the editor edits the stored file.
+            name = Idxes[0];
 
             if (isSystem)
                 new SystemIndexManage().CreateNewNameSpace(groupId, file.ns);

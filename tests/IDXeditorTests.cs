@@ -220,6 +220,13 @@ namespace FS.Tests
                     Assert.Equal("1|名称空间已存在!|-|-", Rows(ed.OutputListView));
                 }
             });
+            // An indicator that another file of the namespace defines: saving would replace that file.
+            Edit(() => new CustomIndexManage().CreateNewIndex("C1", "MY", ""), ed =>
+            {
+                Body(ed).LoadString("B: 1;\nA: 2;");
+                Click(ed, "saveButton");
+                Assert.Equal("1|名称重复: A|2|1", Rows(ed.OutputListView));
+            });
             Assert.DoesNotContain(Globals.CustomIndexList, f => f.ns == "X" || f.ns == "");
             Assert.Equal(new[] { "MY.A.fs" }, Directory.GetFiles(Path.Combine("system", "FS")).Select(Path.GetFileName));
         }

@@ -46,6 +46,8 @@ namespace BRITEZA.XTrend.FS.Core
         List<string> Indicators { get; }
         /// <summary>Offset of the first statement after the header (with any comment before it).</summary>
         int BodyStart { get; }
+        /// <summary>Names that other files hold (filled before Parse): an indicator taking one is an error.</summary>
+        List<string> Taken { get; }
     }
 
     public static class ParserFactory
@@ -81,6 +83,7 @@ namespace BRITEZA.XTrend.FS.Core
         List<string> paraNotes = new List<string>();
         List<string> variables = new List<string>();
         List<string> indicators = new List<string>();
+        List<string> taken = new List<string>();
         bool inBody = false;
         /// <summary>Offset just after the ';' of the last header statement.</summary>
         int headerEnd = 0;
@@ -103,6 +106,7 @@ namespace BRITEZA.XTrend.FS.Core
         public List<string> Variables { get { return variables; } }
         public List<string> Indicators { get { return indicators; } }
         public int BodyStart { get { return bodyStart; } }
+        public List<string> Taken { get { return taken; } }
 
         Token Cur
         {
@@ -226,7 +230,7 @@ namespace BRITEZA.XTrend.FS.Core
             Expression e = ParseOr();
             Expect(TokenType.Semicolon, "缺少';'");
             if (Globals.FunctionSet.Contains(name.val) || Globals.SystemKeyWords.Contains(name.val)
-                || parameters.Contains(name.val) || defined.ContainsKey(name.val))
+                || parameters.Contains(name.val) || defined.ContainsKey(name.val) || (!isVariable && taken.Contains(name.val)))
             {
                 AddError(name, "名称重复: " + name.val);
                 return;
