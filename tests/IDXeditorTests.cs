@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using BRITEZA.DBY.Remoting;
 using BRITEZA.XTrend.Common;
@@ -219,6 +220,13 @@ namespace FS.Tests
                     Assert.Equal("1|名称空间已存在!|-|-", Rows(ed.OutputListView));
                 }
             });
+            // An indicator that another file of the namespace defines: saving would replace that file.
+            Edit(() => new CustomIndexManage().CreateNewIndex("C1", "MY", ""), ed =>
+            {
+                Body(ed).LoadString("B: 1;\nA: 2;");
+                Click(ed, "saveButton");
+                Assert.Equal("1|名称重复: A|2|1", Rows(ed.OutputListView));
+            });
             Assert.DoesNotContain(Globals.CustomIndexList, f => f.ns == "X" || f.ns == "");
             Assert.Equal(new[] { "MY.A.fs" }, Directory.GetFiles(Path.Combine("system", "FS")).Select(Path.GetFileName));
         }
@@ -232,17 +240,31 @@ namespace FS.Tests
                 Body(ed).LoadString("M := 1;\nA: MA(CLOSE,N)+M;\n");
                 Click(ed, "checkButton");
                 List<string> outputs = AddIdx(ed, "", "1", "X", "1..2", "5X", "1", "A*B", "1", "ma1", "1",
-                    "N", "1", "M", "1", "AND", "1", "MA", "1", "CLOSE", "1", "x", "1", "x", "2");
+                    "N", "1", "M", "1", "AND", "1", "MA", "1", "CLOSE", "1", "close", "1", "x", "1", "x", "2");
                 Assert.Equal(new[]
                 {
                     "1|指标名不能为空!|-|-", "1|请输入合法的默认值!|-|-", "1|指标名不允许以数字开头!|-|-",
                     "1|指标名中不允许包含括号、星号等特殊字符!|-|-", "1|输入的指标名已在该名称空间下存在!|-|-",
                     "1|指标名与参数名重复, 请修改!|-|-", "1|指标名与变量名重复, 请修改!|-|-", "1|指标名与关键字重名, 请修改!|-|-",
-                    "1|指标名与函数名重名, 请修改!|-|-", "1|指标名与系统内置关键字重名, 请修改!|-|-", "", ""
+                    "1|指标名与函数名重名, 请修改!|-|-", "1|指标名与系统内置关键字重名, 请修改!|-|-",
+                    "1|指标名与系统内置关键字重名, 请修改!|-|-", "", ""
                 }, outputs);
                 Assert.Equal("M := 1;\nA: MA(CLOSE,N)+M;\nX: 2;" + Environment.NewLine, Body(ed).Document.TextContent);
                 Assert.Equal(new[] { "A", "X" }, ed.Idxes);
                 Assert.Equal("A\nX", string.Join("\n", Ctl<ListBox>(ed, "idxListBox").Items.Cast<string>()));
+
+                // Mono gives a dialog shown without an owner to the form with the X input focus.
+                Form owner = null;
+                using (Form other = new Form())
+                {
+                    other.Show();
+                    Type x11 = typeof(Form).Assembly.GetType("System.Windows.Forms.XplatUIX11");
+                    x11.GetMethod("XSetInputFocus", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] {
+                        x11.GetField("DisplayHandle", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null), other.Handle, 2, IntPtr.Zero });
+                    TestEnv.WhenShown("Idxdlg", d => { owner = d.Owner; d.Close(); });
+                    Click(ed, "addIdxButton");
+                }
+                Assert.Same(ed, owner);
             });
         }
 
