@@ -299,7 +299,7 @@ namespace BRITEZA.XTrend.FS
         {
             using (Testdlg dlg = new Testdlg(NameSpace, this))
             {
-                dlg.ShowDialog();
+                dlg.ShowDialog(this);
             }
         }
 
