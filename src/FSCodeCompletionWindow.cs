@@ -172,6 +172,14 @@ namespace BRITEZA.XTrend.FS
             base.OnClosed(e);
         }
 
+        /// <summary>Hides the window and raises Closed: Mono ignores Form.Close while another
+        /// form, here the editor shown as a dialog, is active and modal.</summary>
+        new void Close()
+        {
+            Hide();
+            OnClosed(EventArgs.Empty);
+        }
+
         public void HandleMouseWheel(MouseEventArgs e)
         {
             int top = listBox.TopIndex - e.Delta / 120 * 3;

@@ -443,6 +443,14 @@ namespace BRITEZA.XTrend.FS.TextEditor.Gui.InsightWindow
             Size = new Size(label.PreferredWidth + 4, label.PreferredHeight + 4);
         }
 
+        /// <summary>Hides the window and raises Closed: Mono ignores Form.Close while another
+        /// form, such as an editor shown as a dialog, is active and modal.</summary>
+        new void Close()
+        {
+            Hide();
+            OnClosed(EventArgs.Empty);
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing)
