@@ -56,6 +56,8 @@ namespace FS.Tests
             FakeServer server = new FakeServer();
             server.Add("BB", "NAMESPACE BB; PARAM K = 3; X: AA.M1 + AA.M1(K); Y: X(2);");
             server.Add("AA", "NAMESPACE AA; PARAM N = 2; M1: MA(CLOSE,N);");
+            server.Add("LP", "NAMESPACE LP; A: A(1); B: AA.L+1;");
+            server.Add("AA", "NAMESPACE AA; L: LP.B;");
             IAccessor accessor = Init(server);
             accessor.SetDataInterface(new Bars(new double[] { 1, 3, 2, 6, 4 }, new double[] { 2, 2, 3, 4, 5 }));
             double n = double.NaN;
@@ -69,6 +71,9 @@ namespace FS.Tests
             Assert.Equal(5.0, accessor.GetResultFromIdx_Single("AA", "M1", 0, null, ref type));
             Assert.Equal(ReturnType.Single, type);
             Assert.Equal(4.0, accessor.GetResultFromIdx_Single("AA", "M1", 1, null, ref type));
+            // Loops, in a namespace and across two, are NaN where they loop back.
+            Assert.Equal(double.NaN, accessor.GetResultFromIdx_Single("LP", "A", 0, null, ref type));
+            Assert.Equal(double.NaN, accessor.GetResultFromIdx_Single("LP", "B", 0, null, ref type));
             Assert.Null(accessor.GetResultsFromIdx("ZZ", "M1", 0, null, ref type));
             Assert.Null(accessor.GetResultsFromIdx("AA", "ZZ", 0, null, ref type));
             Assert.Null(accessor.GetResultFromIdx_Single("AA", "ZZ", 0, null, ref type));

@@ -231,6 +231,8 @@ namespace BRITEZA.XTrend.FS.Core
         public string Ns;
         public string Name;
         public List<Expression> Args;
+        /// <summary>The indicators (NS.NAME) being evaluated: one met again loops back and is NaN.</summary>
+        static HashSet<string> evaluating = new HashSet<string>();
 
         public override double[] Evaluate(EvalContext context)
         {
@@ -250,7 +252,16 @@ namespace BRITEZA.XTrend.FS.Core
                     paras.Add(v.Length == 0 ? double.NaN : v[v.Length - 1]);
                 }
             }
-            return fc.Evaluate(context.Data, ns, paras);
+            if (!evaluating.Add(ns + "." + Name))
+                return context.Fill(double.NaN);
+            try
+            {
+                return fc.Evaluate(context.Data, ns, paras);
+            }
+            finally
+            {
+                evaluating.Remove(ns + "." + Name);
+            }
         }
 
         public override string ToString()
