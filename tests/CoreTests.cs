@@ -186,6 +186,7 @@ namespace FS.Tests
                 { "LLV(C,3)", new double[] { n, n, 1, 2, 2 } },
                 { "SUM(C,2)", new double[] { n, 4, 5, 8, 10 } },
                 { "SUM(C,0)", new double[] { 1, 4, 6, 12, 16 } },
+                { "SUM(REF(C,1),0)", new double[] { n, 1, 4, 6, 12 } },
                 { "COUNT(C>2,3)", new double[] { n, n, 1, 2, 2 } },
                 { "CROSS(C,O)", new double[] { n, 1, 0, 1, 0 } },
                 { "STD(C,3)", new double[] { n, n, 1, Math.Sqrt(13.0 / 3), 2 } },

@@ -162,18 +162,22 @@ namespace BRITEZA.XTrend.FS.Core
             return r;
         }
 
-        /// <summary>f over the last n days up to each day (all days when n is 0); NaN before n days.</summary>
+        /// <summary>f over the last n days up to each day (when n is 0: all days from the first with a
+        /// value); NaN before n days.</summary>
         static double[] Rolling(double[] x, int n, Func<double[], double> f)
         {
             double[] r = new double[x.Length];
+            int first = 0;
+            while (n <= 0 && first < x.Length && double.IsNaN(x[first]))
+                first++;
             for (int i = 0; i < x.Length; i++)
             {
-                if (n > 0 && i < n - 1)
+                if ((n > 0 && i < n - 1) || i < first)
                 {
                     r[i] = double.NaN;
                     continue;
                 }
-                int start = n > 0 ? i - n + 1 : 0;
+                int start = n > 0 ? i - n + 1 : first;
                 double[] w = new double[i - start + 1];
                 Array.Copy(x, start, w, 0, w.Length);
                 r[i] = f(w);
