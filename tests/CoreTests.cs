@@ -181,6 +181,7 @@ namespace FS.Tests
                 { "DMA(C,0.25)", new double[] { 1, 1.5, 1.625, 2.71875, 3.0390625 } },
                 { "WMA(C,3)", new double[] { n, n, 13.0 / 6, 25.0 / 6, 13.0 / 3 } },
                 { "REF(C,2)", new double[] { n, n, 1, 3, 2 } },
+                { "REF(C,-1)", new double[] { 3, 2, 6, 4, n } },
                 { "HHV(C,3)", new double[] { n, n, 3, 6, 6 } },
                 { "HHV(C,0)", new double[] { 1, 3, 3, 6, 6 } },
                 { "LLV(C,3)", new double[] { n, n, 1, 2, 2 } },

@@ -65,7 +65,7 @@ namespace BRITEZA.XTrend.FS.Core
                         int n = Period(a[1]);
                         double[] r = new double[x.Length];
                         for (int i = 0; i < x.Length; i++)
-                            r[i] = i >= n ? x[i - n] : double.NaN;
+                            r[i] = i >= n && i - n < x.Length ? x[i - n] : double.NaN;
                         return r;
                     }
                 case "HHV":
