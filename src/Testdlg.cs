@@ -194,7 +194,7 @@ namespace BRITEZA.XTrend.FS
             if (this.jComboBox1.SelectedIndex == 1)
             {
                 // Group and name are upper-cased before the lookup.
-                object obj2 = accessor.GetResultFromIdx_Single(box3.Text.ToUpper(), box4.Text.ToUpper(), 0, null, ref base_);
+                object obj2 = accessor.GetResultFromIdx_Single(box3.Text.ToUpper(), box4.Text.ToUpper(), num, null, ref base_);
                 // A null result ends the click without any message.
                 if (obj2 == null)
                 {

@@ -71,6 +71,8 @@ namespace FS.Tests
             Assert.Equal(5.0, accessor.GetResultFromIdx_Single("AA", "M1", 0, null, ref type));
             Assert.Equal(ReturnType.Single, type);
             Assert.Equal(4.0, accessor.GetResultFromIdx_Single("AA", "M1", 1, null, ref type));
+            Assert.Equal(double.NaN, accessor.GetResultFromIdx_Single("AA", "M1", 5, null, ref type));
+            Assert.Equal(double.NaN, accessor.GetResultFromIdx_Single("AA", "M1", -1, null, ref type));
             // Loops, in a namespace and across two, are NaN where they loop back.
             Assert.Equal(double.NaN, accessor.GetResultFromIdx_Single("LP", "A", 0, null, ref type));
             Assert.Equal(double.NaN, accessor.GetResultFromIdx_Single("LP", "B", 0, null, ref type));

@@ -109,18 +109,20 @@ namespace FS.Tests
             Press("IDXtreeView1_MouseDown", custom.Nodes.Find("A", true).Single(), MouseButtons.Right);
             double[] close = ScriptFunctionFactoryClose();
             double last = (close[close.Length - 1] + close[close.Length - 2] + close[close.Length - 3]) / 3;
-            string[] shown = new string[3];
+            string[] shown = new string[4];
             TestEnv.WhenShown("Testdlg", dlg =>
             {
                 ComboBox[] boxes = Descendants(dlg).OfType<ComboBox>().ToArray();
                 ComboBox way = boxes.First(b => b.Items.Contains("线")), test = boxes.First(b => b.Items.Contains("时间测试"));
                 Button run = Descendants(dlg).OfType<Button>().Single();
                 ComboBox name = boxes.Single(b => b.Items.Contains("A"));
+                TextBox offset = Descendants(dlg).OfType<TextBox>().Single(b => b.Name == "jTextBox2");
                 Assert.Contains(boxes, b => b.Text == "MINE");
                 name.SelectedItem = "A";
                 int i = 0;
-                foreach (int[] choice in new[] { new[] { 0, 0 }, new[] { 0, 1 }, new[] { 1, 0 } })
+                foreach (int[] choice in new[] { new[] { 0, 0, 0 }, new[] { 0, 1, 0 }, new[] { 1, 0, 0 }, new[] { 1, 0, 2 } })
                 {
+                    offset.Text = choice[2].ToString();
                     way.SelectedIndex = choice[0];
                     test.SelectedIndex = choice[1];
                     Func<string> text = TestEnv.AnswerMessageBox(DialogResult.OK);
@@ -134,6 +136,8 @@ namespace FS.Tests
             Assert.Contains("第3天:\t\t" + (close[0] + close[1] + close[2]) / 3, shown[1]);
             Assert.Contains("第" + close.Length + "天:\t\t" + last, shown[1]);
             Assert.StartsWith("运算结果是: \r\n" + last, shown[2]);
+            // 偏移 2: the point 2 days back.
+            Assert.StartsWith("运算结果是: \r\n" + (close[close.Length - 5] + close[close.Length - 4] + close[close.Length - 3]) / 3, shown[3]);
         }
 
         static double[] ScriptFunctionFactoryClose()

@@ -123,7 +123,8 @@ namespace BRITEZA.XTrend.FS.Core
             return results;
         }
 
-        /// <summary>The value offset days back from the last; null for an unknown indicator.</summary>
+        /// <summary>The value offset days back from the last (NaN where there is no such day); null for
+        /// an unknown indicator.</summary>
         public object GetResultFromIdx_Single(string ns, string name, int offset, List<double> paras, ref ReturnType type)
         {
             FileContent fc = Find(ns, name);
@@ -131,7 +132,8 @@ namespace BRITEZA.XTrend.FS.Core
                 return null;
             type = ReturnType.Single;
             double[] values = fc.Evaluate(data, ns, paras);
-            return values[values.Length - 1 - offset];
+            int day = values.Length - 1 - offset;
+            return day >= 0 && day < values.Length ? values[day] : double.NaN;
         }
 
         public void SaveIdxFile(IndexFileInfo file, bool isSystem)
