@@ -99,9 +99,12 @@ namespace FS.Tests
             Assert.Equal(new[] { "P", "Q" }, accessor.GetIdxFromNamespace("CU"));
             Assert.Empty(accessor.GetIdxFromNamespace("NONE"));
 
-            // A file that does not parse changes nothing.
+            // A file that does not parse, or takes a system namespace, changes nothing.
             string bad = Path.Combine(dir, "bad.fs");
             File.WriteAllText(bad, "NAMESPACE CU; P: CLOSE+;");
+            using (FileStream stream = File.OpenRead(bad))
+                Assert.Null(accessor.ImportIDXFile(stream, bad));
+            File.WriteAllText(bad, "NAMESPACE SY; S1: 2;");
             using (FileStream stream = File.OpenRead(bad))
                 Assert.Null(accessor.ImportIDXFile(stream, bad));
             Assert.Single(Globals.CustomIndexList);

@@ -87,7 +87,8 @@ namespace BRITEZA.XTrend.FS.Core
             return new List<string>();
         }
 
-        /// <summary>Copies a .fs file into the custom files; null (and nothing changed) when it does not parse.</summary>
+        /// <summary>Copies a .fs file into the custom files; null (and nothing changed) when it does not parse
+        /// or its namespace is a system file's.</summary>
         public IndexFileInfo ImportIDXFile(FileStream stream, string fileName)
         {
             string content;
@@ -96,12 +97,13 @@ namespace BRITEZA.XTrend.FS.Core
                 content = reader.ReadToEnd();
             }
             IParser p = Parse(content);
-            if (p.Errors.count != 0 || p.Indicators.Count == 0)
+            string ns = p.Namespace != "" ? p.Namespace : Path.GetFileNameWithoutExtension(fileName).ToUpper();
+            if (p.Errors.count != 0 || p.Indicators.Count == 0 || Globals.SystemIndexList.Exists(f => f.ns == ns))
             {
                 Globals.SymTable.Clear();
                 return null;
             }
-            return Store(p, content, Path.GetFileNameWithoutExtension(fileName).ToUpper(), false);
+            return Store(p, content, ns, false);
         }
 
         public void SetDataInterface(IFinanceScript data)
