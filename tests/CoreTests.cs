@@ -124,6 +124,11 @@ namespace FS.Tests
             Assert.Equal(new[] { "D", "F" }, p.Indicators);
             Assert.Equal(new[] { "D", "F" }, Globals.SymTable.Keys);
             Assert.Equal("", p.Namespace);
+            // A call, or NS.NAME of a loaded NS, must name an indicator; B is the file's own.
+            Globals.NsToIDXTable["Q"] = new SortedDictionary<string, FileContent>();
+            p = Parse("NAMESPACE Q; A: MAA(CLOSE,5)+Q.NOPE+B(1)+Q.B; B: 1;");
+            Globals.NsToIDXTable.Remove("Q");
+            Assert.Equal("第1行第17列: 未知的函数或指标: MAA\r\n第1行第30列: 未知的指标: Q.NOPE\r\n", p.Errors.ToString());
         }
 
         [Fact]

@@ -87,6 +87,8 @@ namespace BRITEZA.XTrend.FS.Core
         int bodyStart = 0;
         /// <summary>The expression of each variable and indicator defined so far.</summary>
         Dictionary<string, Expression> defined = new Dictionary<string, Expression>();
+        /// <summary>Each NAME(args) and NS.NAME with its first token, checked once the file's indicators are known.</summary>
+        List<KeyValuePair<Token, ReferenceExpression>> references = new List<KeyValuePair<Token, ReferenceExpression>>();
 
         public Parser(Lexer lexer)
         {
@@ -148,6 +150,16 @@ namespace BRITEZA.XTrend.FS.Core
                 fc.ParaList.AddRange(parameters);
                 foreach (string d in paraDefaults)
                     fc.ParaDefaults.Add(double.Parse(d, CultureInfo.InvariantCulture));
+            }
+            // A call names an indicator of the file or, when the file names it, of its namespace; NS.NAME
+            // one of NS, unless NS is not loaded (yet), as when an earlier file refers to a later one.
+            foreach (KeyValuePair<Token, ReferenceExpression> r in references)
+            {
+                SortedDictionary<string, FileContent> table;
+                if ((r.Value.Ns ?? ns) == ns && indicators.Contains(r.Value.Name))
+                    continue;
+                if (Globals.NsToIDXTable.TryGetValue(r.Value.Ns ?? ns, out table) ? !table.ContainsKey(r.Value.Name) : r.Value.Ns == null && ns != "")
+                    AddError(r.Key, r.Value.Ns == null ? "未知的函数或指标: " + r.Value.Name : "未知的指标: " + r.Value.Ns + "." + r.Value.Name);
             }
         }
 
@@ -371,6 +383,7 @@ namespace BRITEZA.XTrend.FS.Core
                 r.Name = Expect(TokenType.Identifier, "缺少指标名").val;
                 if (Cur.kind == TokenType.LParen)
                     r.Args = ParseArgs();
+                references.Add(new KeyValuePair<Token, ReferenceExpression>(t, r));
                 return r;
             }
             if (Cur.kind == TokenType.LParen)
@@ -389,6 +402,7 @@ namespace BRITEZA.XTrend.FS.Core
                 ReferenceExpression r = new ReferenceExpression();
                 r.Name = t.val;
                 r.Args = args;
+                references.Add(new KeyValuePair<Token, ReferenceExpression>(t, r));
                 return r;
             }
             if (Globals.SystemKeyWords.Contains(t.val))
