@@ -124,6 +124,11 @@ namespace FS.Tests
             Assert.Equal(new[] { "D", "F" }, p.Indicators);
             Assert.Equal(new[] { "D", "F" }, Globals.SymTable.Keys);
             Assert.Equal("", p.Namespace);
+            // A call, or NS.NAME of a loaded NS, must name an indicator; B is the file's own.
+            Globals.NsToIDXTable["Q"] = new SortedDictionary<string, FileContent>();
+            p = Parse("NAMESPACE Q; A: MAA(CLOSE,5)+Q.NOPE+B(1)+Q.B; B: 1;");
+            Globals.NsToIDXTable.Remove("Q");
+            Assert.Equal("第1行第17列: 未知的函数或指标: MAA\r\n第1行第30列: 未知的指标: Q.NOPE\r\n", p.Errors.ToString());
         }
 
         [Fact]
@@ -181,11 +186,13 @@ namespace FS.Tests
                 { "DMA(C,0.25)", new double[] { 1, 1.5, 1.625, 2.71875, 3.0390625 } },
                 { "WMA(C,3)", new double[] { n, n, 13.0 / 6, 25.0 / 6, 13.0 / 3 } },
                 { "REF(C,2)", new double[] { n, n, 1, 3, 2 } },
+                { "REF(C,-1)", new double[] { 3, 2, 6, 4, n } },
                 { "HHV(C,3)", new double[] { n, n, 3, 6, 6 } },
                 { "HHV(C,0)", new double[] { 1, 3, 3, 6, 6 } },
                 { "LLV(C,3)", new double[] { n, n, 1, 2, 2 } },
                 { "SUM(C,2)", new double[] { n, 4, 5, 8, 10 } },
                 { "SUM(C,0)", new double[] { 1, 4, 6, 12, 16 } },
+                { "SUM(REF(C,1),0)", new double[] { n, 1, 4, 6, 12 } },
                 { "COUNT(C>2,3)", new double[] { n, n, 1, 2, 2 } },
                 { "CROSS(C,O)", new double[] { n, 1, 0, 1, 0 } },
                 { "STD(C,3)", new double[] { n, n, 1, Math.Sqrt(13.0 / 3), 2 } },
