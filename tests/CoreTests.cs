@@ -90,7 +90,9 @@ namespace FS.Tests
         {
             string text = "NAMESPACE ns; NICKNAME '均线'; COMMENT 'c';\r\nPARAM N = 5, '天数';\r\nPARAM M = -2;\r\n"
                 + "{ body } X := CLOSE*k; A: MA(X,N)+P; B: A+M+K+OTHER.I+OTHER.J(Q);";
+            Globals.NsToIDXTable["OTHER"] = new SortedDictionary<string, FileContent> { { "I", null }, { "J", null } };
             IParser p = Parse(text);
+            Globals.NsToIDXTable.Remove("OTHER");
             Assert.Equal(0, p.Errors.count);
             Assert.Equal("NS", p.Namespace);
             Assert.Equal("均线", p.NickName);
@@ -126,9 +128,9 @@ namespace FS.Tests
             Assert.Equal("", p.Namespace);
             // A call, or NS.NAME of a loaded NS, must name an indicator; B is the file's own.
             Globals.NsToIDXTable["Q"] = new SortedDictionary<string, FileContent>();
-            p = Parse("NAMESPACE Q; A: MAA(CLOSE,5)+Q.NOPE+B(1)+Q.B; B: 1;");
+            p = Parse("NAMESPACE Q; A: MAA(CLOSE,5)+Q.NOPE+B(1)+Q.B+NOPE.B; B: 1;");
             Globals.NsToIDXTable.Remove("Q");
-            Assert.Equal("第1行第17列: 未知的函数或指标: MAA\r\n第1行第30列: 未知的指标: Q.NOPE\r\n", p.Errors.ToString());
+            Assert.Equal("第1行第17列: 未知的函数或指标: MAA\r\n第1行第30列: 未知的指标: Q.NOPE\r\n第1行第46列: 未知的指标: NOPE.B\r\n", p.Errors.ToString());
         }
 
         [Fact]

@@ -155,14 +155,15 @@ namespace BRITEZA.XTrend.FS.Core
                 foreach (string d in paraDefaults)
                     fc.ParaDefaults.Add(double.Parse(d, CultureInfo.InvariantCulture));
             }
-            // A call names an indicator of the file or, when the file names it, of its namespace; NS.NAME
-            // one of NS, unless NS is not loaded (yet), as when an earlier file refers to a later one.
+            // A call names an indicator of the file or of its namespace, NS.NAME one of NS. Without
+            // NAMESPACE (the editor's body alone) a call and a NAME of the file can't be told wrong.
             foreach (KeyValuePair<Token, ReferenceExpression> r in references)
             {
                 SortedDictionary<string, FileContent> table;
-                if ((r.Value.Ns ?? ns) == ns && indicators.Contains(r.Value.Name))
+                string target = r.Value.Ns ?? ns;
+                if ((target == ns || ns == "") && indicators.Contains(r.Value.Name))
                     continue;
-                if (Globals.NsToIDXTable.TryGetValue(r.Value.Ns ?? ns, out table) ? !table.ContainsKey(r.Value.Name) : r.Value.Ns == null && ns != "")
+                if (Globals.NsToIDXTable.TryGetValue(target, out table) ? !table.ContainsKey(r.Value.Name) : target != "")
                     AddError(r.Key, r.Value.Ns == null ? "未知的函数或指标: " + r.Value.Name : "未知的指标: " + r.Value.Ns + "." + r.Value.Name);
             }
         }
