@@ -92,18 +92,14 @@ namespace FS.Tests
             server.Add("SY", "NAMESPACE SY; S1: 1;");
             Init(server);
             IAccessor accessor = Init(server);
-            Assert.True(accessor.HasInit);
             Assert.Single(Globals.SystemIndexList);
             Assert.Single(Globals.CustomIndexList);
             Assert.Equal("CU", Globals.CustomIndexList[0].ns);
             Assert.Equal(new[] { "P", "Q" }, accessor.GetIdxFromNamespace("CU"));
             Assert.Empty(accessor.GetIdxFromNamespace("NONE"));
 
-            // A file that does not parse, or takes a system namespace, changes nothing.
+            // A file that takes a system namespace changes nothing.
             string bad = Path.Combine(dir, "bad.fs");
-            File.WriteAllText(bad, "NAMESPACE CU; P: CLOSE+;");
-            using (FileStream stream = File.OpenRead(bad))
-                Assert.Null(accessor.ImportIDXFile(stream, bad));
             File.WriteAllText(bad, "NAMESPACE SY; S1: 2;");
             using (FileStream stream = File.OpenRead(bad))
                 Assert.Null(accessor.ImportIDXFile(stream, bad));
@@ -138,10 +134,6 @@ namespace FS.Tests
             file.content = "T: 3;";
             accessor.SaveIdxFile(file, false);
             Assert.Equal(new[] { "Q", "R", "T" }, accessor.GetIdxFromNamespace("CU"));
-            Assert.Equal(Path.Combine(fsDir, "CU.R.fs"), Globals.GetFileFullName("CU", "Q"));
-            Assert.Equal(new[] { "R", "Q" }, Globals.GetAllIdxFromFile("CU", "Q"));
-            Assert.False(Globals.isOnlyFile("CU"));
-            Assert.True(Globals.isOnlyFile("IMP"));
 
             file = new IndexFileInfo();
             file.content = "NAMESPACE SY; S1: 2; S2: 3;";

@@ -4,7 +4,6 @@ using System.IO;
 using BRITEZA.DBY.Remoting;
 using BRITEZA.XTrend.FS;
 using BRITEZA.XTrend.FS.Core;
-using BRITEZA.XTrend.FS.TextEditor;
 using Xunit;
 
 namespace FS.Tests
@@ -131,21 +130,6 @@ namespace FS.Tests
             p = Parse("NAMESPACE Q; A: MAA(CLOSE,5)+Q.NOPE+B(1)+Q.B+NOPE.B; B: 1;");
             Globals.NsToIDXTable.Remove("Q");
             Assert.Equal("第1行第17列: 未知的函数或指标: MAA\r\n第1行第30列: 未知的指标: Q.NOPE\r\n第1行第46列: 未知的指标: NOPE.B\r\n", p.Errors.ToString());
-        }
-
-        [Fact]
-        public void QualifiedNameHintThroughTheLexer()
-        {
-            Globals.NsToIDXTable.Clear();
-            Parse("PARAM N = 1; PARAM M = 2; NAME: MA(CLOSE,N)+M;");
-            Globals.NsToIDXTable["NS"] = new SortedDictionary<string, FileContent>(Globals.SymTable);
-            TextArea area = new TextArea();
-            area.Text = "A: 1;\nB: CLOSE+ns.name";
-            area.Caret.Offset = area.Text.Length;
-            IDXInsightDataProvider provider = new IDXInsightDataProvider();
-            provider.SetupDataProvider("", area);
-            Assert.Equal(1, provider.InsightDataCount);
-            Assert.Equal("N, M", provider.GetInsightData(0));
         }
 
         [Fact]

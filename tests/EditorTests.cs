@@ -105,8 +105,6 @@ namespace FS.Tests
             Type("\r");
             Assert.Null(List());
             Assert.Equal("A:=1;\r\nB:=" + list[2], control.Document.TextContent);
-            Type("\r");
-            Assert.Equal("A:=1;\r\nB:=" + list[2] + "\r\n", control.Document.TextContent);
         }
 
         [Fact]

@@ -39,11 +39,16 @@ namespace FS.Tests
             Call(handler, node.TreeView, new MouseEventArgs(button, 1, node.Bounds.X + 2, node.Bounds.Y + 2, 0));
         }
 
-        /// <summary>导入指标文件 on the custom root, choosing path in the file dialog.</summary>
+        /// <summary>导入指标文件 on the custom group G (made first), choosing path in the file dialog.</summary>
         void Import(string path)
         {
             TreeView custom = Field<TreeView>("IDXtreeView");
-            Press("IDXtreeView1_MouseDown", custom.Nodes[0], MouseButtons.Right);
+            if (custom.Nodes.Find("G", true).Length == 0)
+            {
+                new CustomIndexManage().CreateNewGroup("G", "组", custom.Nodes[0].Name);
+                Call("LoadCustomIndexTree");
+            }
+            Press("IDXtreeView1_MouseDown", custom.Nodes.Find("G", true).Single(), MouseButtons.Right);
             TestEnv.WhenShown("DialogForm", d =>
             {
                 Control[] all = Descendants(d).ToArray();
@@ -89,11 +94,11 @@ namespace FS.Tests
             Import(Path.Combine(dir, "bad.fs"));
             Assert.Contains("导入文件失败", message());
             Assert.False(Directory.Exists(Path.Combine("system", "FS")));
-            Assert.Empty(Field<TreeView>("IDXtreeView").Nodes[0].Nodes);
+            Assert.Empty(Field<TreeView>("IDXtreeView").Nodes.Find("G", true).Single().Nodes);
 
             File.WriteAllText(Path.Combine(dir, "x.fs"), "NAMESPACE CROSSES;\nUP: CROSS(CLOSE,MA(CLOSE,5));\nDN: CROSS(MA(CLOSE,5),CLOSE);\n");
             Import(Path.Combine(dir, "x.fs"));
-            TreeNode ns = Field<TreeView>("IDXtreeView").Nodes[0].Nodes.Cast<TreeNode>().Single();
+            TreeNode ns = Field<TreeView>("IDXtreeView").Nodes.Find("G", true).Single().Nodes.Cast<TreeNode>().Single();
             Assert.Equal("CROSSES:DN,UP", ns.Text + ":" + string.Join(",", ns.Nodes.Cast<TreeNode>().Select(n => n.Text)));
             Assert.True(File.Exists(Path.Combine("system", "FS", "CROSSES.UP.fs")));
         }
