@@ -108,6 +108,24 @@ namespace FS.Tests
         }
 
         [Fact]
+        public void ListClosesInTheEditorShownAsAnActiveDialog()
+        {
+            editor.Dispose();
+            bool closed = false;
+            TestEnv.WhenShown("IDXeditor", f =>
+            {
+                control = Find<FSTextEditorControl>(f);
+                textArea = control.ActiveTextAreaControl.TextArea;
+                TestEnv.Focus(f);
+                Type("mz");
+                closed = List() == null;
+                f.Close();
+            });
+            new CustomIndexManage().CreateNewIndex("", "TNS", "");
+            Assert.True(closed);
+        }
+
+        [Fact]
         public void EscClosesTheListAndOtherKeysCloseItAndGoIn()
         {
             Type("m");

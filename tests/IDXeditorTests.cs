@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using BRITEZA.DBY.Remoting;
 using BRITEZA.XTrend.Common;
@@ -258,9 +257,7 @@ namespace FS.Tests
                 using (Form other = new Form())
                 {
                     other.Show();
-                    Type x11 = typeof(Form).Assembly.GetType("System.Windows.Forms.XplatUIX11");
-                    x11.GetMethod("XSetInputFocus", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] {
-                        x11.GetField("DisplayHandle", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null), other.Handle, 2, IntPtr.Zero });
+                    TestEnv.Focus(other);
                     TestEnv.WhenShown("Idxdlg", d => { owner = d.Owner; d.Close(); });
                     Click(ed, "addIdxButton");
                 }

@@ -39,6 +39,15 @@ namespace FS.Tests
             timer.Start();
         }
 
+        /// <summary>Gives f the X input focus, as a window manager would; Mono's active form follows it.</summary>
+        public static void Focus(Form f)
+        {
+            Type x11 = typeof(Form).Assembly.GetType("System.Windows.Forms.XplatUIX11");
+            x11.GetMethod("XSetInputFocus", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] {
+                x11.GetField("DisplayHandle", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null), f.Handle, 2, IntPtr.Zero });
+            Application.DoEvents();
+        }
+
         /// <summary>Answers the next message box with result and returns a holder of its text.</summary>
         public static Func<string> AnswerMessageBox(DialogResult result)
         {
