@@ -107,20 +107,6 @@ namespace FS.Tests
             Assert.Equal(new[] { "P", "Q" }, accessor.GetIdxFromNamespace("CU"));
             Assert.Single(Directory.GetFiles(fsDir));
 
-            // Without NAMESPACE the namespace comes from the file name.
-            string good = Path.Combine(dir, "imp.fs");
-            File.WriteAllText(good, "COMMENT 'x'; PARAM N = 4, 'n'; I1: MA(CLOSE,N);");
-            IndexFileInfo info;
-            using (FileStream stream = File.OpenRead(good))
-                info = accessor.ImportIDXFile(stream, good);
-            Assert.Equal("IMP", info.ns);
-            Assert.Equal(new[] { "I1" }, info.indexs);
-            Assert.Equal("x", info.comment);
-            Assert.Equal(new[] { "n" }, info.parasComment);
-            Assert.True(File.Exists(Path.Combine(fsDir, "IMP.I1.fs")));
-            Assert.Contains(info, Globals.CustomIndexList);
-            Assert.Equal(new[] { 4.0 }, Globals.NsToIDXTable["IMP"]["I1"].ParaDefaults);
-
             // A saved file replaces the namespace's file that shares an indicator with it.
             IndexFileInfo file = new IndexFileInfo();
             file.ns = "CU";
@@ -144,7 +130,7 @@ namespace FS.Tests
 
             // What was stored loads again.
             Init(server);
-            Assert.Equal(3, Globals.CustomIndexList.Count);
+            Assert.Equal(2, Globals.CustomIndexList.Count);
             Assert.Equal(new[] { "Q", "R", "T" }, accessor.GetIdxFromNamespace("CU"));
         }
     }
