@@ -121,7 +121,7 @@ namespace FS.Tests
                 closed = List() == null;
                 f.Close();
             });
-            new CustomIndexManage().CreateNewIndex("", "TNS", "");
+            new IDXeditor("", "TNS", "", false).ShowDialog();
             Assert.True(closed);
         }
 
