@@ -147,13 +147,11 @@ namespace BRITEZA.XTrend.FS
             ClearTree();
             List<IndexGroup> rootindexgroups = GetRootNode();
             List<IndexGroup> ig = GetAllGroupInfo();
-            // A single holder node is reused across roots, but only Nodes[0] is taken from it each
-            // time; adding that node to the tree removes it from the holder, so the next root
-            // becomes Nodes[0] in turn.
-            TreeNode tn = new TreeNode();
-
+            // A new holder node for each root: adding its Nodes[0] to the tree does not remove it
+            // from the holder, so a shared holder would hand the first root out again.
             foreach (IndexGroup indexgroup in rootindexgroups)
             {
+                TreeNode tn = new TreeNode();
                 tn.Name = indexgroup.ParentId;
                 tn.Tag = 1;
                 tn.Text = indexgroup.NodeName;

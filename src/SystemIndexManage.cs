@@ -67,8 +67,7 @@ namespace BRITEZA.XTrend.FS
         public List<IndexGroup> GetAllGroupInfo()
         {
             // The loop only ever runs once: a failure sets flag to false, which ends the loop and
-            // returns null. A caller iterating the result gets a NullReferenceException whenever
-            // the service call throws.
+            // returns an empty list, so callers that iterate the result find no group.
             bool flag = true;
             do
             {
@@ -80,8 +79,8 @@ namespace BRITEZA.XTrend.FS
                 {
                     flag = false;
                 }
-            } while (!flag);
-            return null;
+            } while (flag);
+            return new List<IndexGroup>();
         }
 
         private void ClearTree()
@@ -111,6 +110,9 @@ namespace BRITEZA.XTrend.FS
             {
                 LoadTreeNodes(rootnode, group, isSLN);
             }
+            // Without namespaces in the tree, the cleared namespace list is filled from the groups.
+            if (isSLN)
+                InitialStrings();
             selectedgroupid = "";
             selectednamespace = "";
         }
@@ -302,10 +304,8 @@ namespace BRITEZA.XTrend.FS
             {
                 if ((int)node.Tag == (int)nodetype.group + 1)
                 {
+                    // The recursive call deletes this group on the service at its end.
                     DeleteGroup(node);
-                    // The recursive call already deletes this group at its end, so the service
-                    // receives the delete twice.
-                    dbyFactory.GetSchemaNodeAnalyse().DeleteIndexGroup(node.Name);
                 }
                 else if ((int)node.Tag == (int)nodetype.Namespace + 1)
                 {

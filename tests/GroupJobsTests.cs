@@ -2,7 +2,9 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Threading.Tasks;
 using System.Windows.Forms;
+using System.Xml;
 using BRITEZA.DBY.Remoting;
 using BRITEZA.XTrend.Common;
 using BRITEZA.XTrend.FS;
@@ -98,6 +100,12 @@ namespace FS.Tests
             Assert.Equal("系统指标（公式组）:1(趋势类:2(MAS:3(MA1:4 MA2:4) 均线趋势:2(TREND:3(DOWN:4 UP:4)))"
                 + " 量能类:2(VOLS:3(RATIO:4 VMA:4) 超买超卖:2(OSC:3(D:4 K:4))))", Show(sys.Nodes));
             Assert.Equal("自定义指标组:2", Show(cus.Nodes));
+
+            // A server that can't answer for its groups gives none, instead of keeping the start waiting.
+            File.Delete(Path.Combine(CustomConfig.RemotingURI, "groups.xml"));
+            Task<SystemIndexManage> start = Task.Run(() => new SystemIndexManage());
+            Assert.True(start.Wait(10000));
+            Assert.False(start.Result.IsExistNameSpace("MAS"));
         }
 
         [Fact]
@@ -200,8 +208,15 @@ namespace FS.Tests
             Assert.True(manage.CheckGroupName(mine.Name, "子组"));
             Assert.False(manage.CheckGroupName(root.Name, "子组"));
 
+            // A second root group in the file is shown beside the first.
+            XmlDocument doc = new XmlDocument();
+            doc.Load(CustomIndexManage.XMLDocPath);
+            XmlElement second = (XmlElement)doc.DocumentElement.AppendChild(doc.CreateElement("Navigator"));
+            foreach (string[] a in new[] { new[] { "NodeId", "R2" }, new[] { "Type", "Group" }, new[] { "Title", "第二组" }, new[] { "ParentID", "" } })
+                second.SetAttribute(a[0], a[1]);
+            doc.Save(CustomIndexManage.XMLDocPath);
             Open();
-            Assert.Equal("自定义指标组:2(常用:2(子组:2) 新建组:2)", Show(cus.Nodes));
+            Assert.Equal("自定义指标组:2(常用:2(子组:2) 新建组:2) 第二组:2", Show(cus.Nodes));
         }
 
         [Fact]
