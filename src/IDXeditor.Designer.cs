@@ -233,7 +233,6 @@ namespace BRITEZA.XTrend.FS
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.CancelButton = this.closeButton;
             this.ClientSize = new System.Drawing.Size(802, 545);
             this.Controls.Add(this.closeButton);
             this.Controls.Add(this.testButton);

@@ -178,8 +178,12 @@ namespace BRITEZA.XTrend.FS
 				editBox.Hide();
 			}
 
+			// Esc puts the old text back before hiding, so LostFocus stores the old value.
 			if (e.KeyChar == 27)//Esc键
+			{
+				editBox.Text = subItemText;
 				editBox.Hide();
+			}
 		}
 
 		//输入框失去焦点时,文字转移到ListView中
@@ -198,15 +202,19 @@ namespace BRITEZA.XTrend.FS
 			//双击
 		public void JDoubleClick(object sender,EventArgs e)
 		{
+			// No row under the last mouse-down (empty space below the rows): nothing to edit.
+			if (li == null)
+				return;
 			//锁定选中列
 			int columnX = this.X;
 			// Walks the column edges left to right to find which column holds the last mouse-down
-			// X. With widths 100 and 100, X=150 lies in 100..200 and selects column 1.
+			// X. With widths 100 and 100, X=150 lies in 100..200 and selects column 1; an X right
+			// of the last column selects none.
 			int columnL = 0;
 			int columnR = Columns[0].Width;
 			for(int i = 0 ; i < Columns.Count; i++)
 			{
-				if(columnX > columnL && columnX < columnR)
+				if(columnX >= columnL && columnX < columnR)
 				{
 					subItemSelected = i;
 					break;
@@ -218,6 +226,8 @@ namespace BRITEZA.XTrend.FS
 						columnR  = columnR+Columns[i+1].Width;
 				}
 			}
+			if (columnX >= columnR)
+				return;
 
 			subItemText = li.SubItems[subItemSelected].Text;	//选中列的文本
 			string subItemTitle = Columns[subItemSelected].Text;//选中列的标题

@@ -194,9 +194,12 @@ namespace BRITEZA.XTrend.FS
                 editBox.Hide();
             }
             // Hiding the box on Esc raises LostFocus, and FocusOver then copies the text into the
-            // cell as well.
+            // cell, so the old text is put back first.
             if (e.KeyChar == 27)//Esc键  
+            {
+                editBox.Text = subItemText;
                 editBox.Hide();
+            }
         }
 
         //注释输入框失去焦点时,文字转移到ListView中
@@ -209,15 +212,18 @@ namespace BRITEZA.XTrend.FS
         //双击
         public void JDoubleClick(object sender, EventArgs e)
         {
+            // No row under the last mouse-down (empty space below the rows): nothing to edit.
+            if (li == null)
+                return;
             //锁定选中列
             int columnX = this.X;
             int columnL = 0;
             // Finds the clicked column from the saved X. With widths 100 and 100, X=150 selects
-            // column 1. An X exactly on a boundary matches no column.
+            // column 1 and X=100 too; an X right of the last column selects none.
             int columnR = Columns[0].Width;
             for (int i = 0; i < Columns.Count; i++)
             {
-                if (columnX > columnL && columnX < columnR)
+                if (columnX >= columnL && columnX < columnR)
                 {
                     subItemSelected = i;
                     break;
@@ -229,6 +235,8 @@ namespace BRITEZA.XTrend.FS
                         columnR = columnR + Columns[i + 1].Width;
                 }
             }
+            if (columnX >= columnR)
+                return;
 
             subItemText = li.SubItems[subItemSelected].Text;	//选中列的文本
             string subItemTitle = Columns[subItemSelected].Text;//选中列的标题

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using BRITEZA.DBY.Remoting;
 using BRITEZA.XTrend.Common;
@@ -96,6 +97,15 @@ namespace FS.Tests
             return outputs;
         }
 
+        /// <summary>A double-click at x, y on a parameter list as its mouse handlers take it; the edit box it shows, or null.</summary>
+        static TextBox DoubleClick(ListView view, int x, int y)
+        {
+            view.GetType().GetMethod("JMouseDown").Invoke(view, new object[] { view, new MouseEventArgs(MouseButtons.Left, 2, x, y, 0) });
+            view.GetType().GetMethod("JDoubleClick").Invoke(view, new object[] { view, EventArgs.Empty });
+            TextBox box = (TextBox)view.GetType().GetField("editBox", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(view);
+            return box.Visible ? box : null;
+        }
+
         static IndexFileInfo ServerFile(string ns)
         {
             return new RemotingService(CustomConfig.RemotingURI).GetSchemaNodeAnalyse().GetIndexFiles().Single(f => f.ns == ns);
@@ -169,6 +179,18 @@ namespace FS.Tests
                 Assert.Equal("VMA\nRATIO", string.Join("\n", Ctl<ListBox>(ed, "idxListBox").Items.Cast<string>()));
                 Assert.True(Ctl<TextBox>(ed, "nsTextBox").ReadOnly);
                 Assert.Equal("AVG := MA(VOL,N);\nVMA: AVG;\nRATIO: VOL/AVG;\n", Body(ed).Document.TextContent);
+
+                // Esc leaves the default as it was, once the focus moves on; a double-click below
+                // the rows edits nothing.
+                TestEnv.Focus(ed);
+                ListView defs = Ctl<ListView>(ed, "jEditListView1");
+                TextBox box = DoubleClick(defs, 150, defs.Items[0].Bounds.Y + 2);
+                box.Text = "9";
+                typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(box, new object[] { new KeyPressEventArgs((char)27) });
+                Ctl<Button>(ed, "checkButton").Focus();
+                Assert.Equal("N|5", Rows(defs));
+                ListView notes = Ctl<ListView>(ed, "jEditNotesListView1");
+                Assert.Null(DoubleClick(notes, 150, notes.Items[0].Bounds.Bottom + 20));
 
                 // A parameter keeps its default and note; a new one starts at 0.
                 Body(ed).LoadString("AVG := MA(VOL,N);\nVMA: AVG;\nRATIO: VOL/AVG*K;\n");
