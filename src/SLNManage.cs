@@ -193,8 +193,6 @@ namespace BRITEZA.XTrend.FS
             node.DateCreated = DateTime.Now;
             node.NodeType = BRITEZA.DBY.Remoting.NodeType.Invest;
             node.TargetId = "BRITEZA.XTrend.Modules.InvestCombine";
-            // This is set before the duplicate check, so it keeps the id without any "1" suffix.
-            node.TargetParameter = "Invest," + node.NodeId;
 
             List<SchemaNode> sn = schema_nodes;
             foreach (var s in sn)
@@ -208,6 +206,8 @@ namespace BRITEZA.XTrend.FS
                     node.NodeId += "1";
                 }
             }
+            // Set after the duplicate check, so it names the node's own id with any "1" suffix.
+            node.TargetParameter = "Invest," + node.NodeId;
             return node;
         }
 

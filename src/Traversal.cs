@@ -63,7 +63,9 @@ namespace BRITEZA.XTrend.FS
             IEnumerator<SLNNODE> enode = inode.SLNChilds.GetEnumerator();
             while (enode.MoveNext())
             {
-                if (enode.Current.tree_node.Nodes.Count != 0)
+                // A child with children of its own is searched only when it is not the node to
+                // delete itself.
+                if (enode.Current.tree_node.Nodes.Count != 0 && enode.Current.tree_node != currentNode)
                 {
                     delNodes(enode.Current,currentNode);
                 }

@@ -2,8 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using BRITEZA.DBY.Remoting;
+using BRITEZA.XTrend.Common;
 using BRITEZA.XTrend.FS;
 using BRITEZA.XTrend.FS.Core;
+using BRITEZA.XTrend.Services;
 using Xunit;
 
 namespace FS.Tests
@@ -148,6 +150,20 @@ namespace FS.Tests
             Assert.Equal("((CLOSE>OPEN)&(VOL>MA(VOL,5)))|(CLOSE>REF(CLOSE,1))|(CROSS(CLOSE,OPEN))", tree.expressions);
             string first = Node(sln.content.ToUpper().Substring(4).TrimEnd(';')).ToString();
             Assert.Equal(first, Node(tree.expressions).ToString());
+
+            // Deleting a condition that holds others takes it and what it holds.
+            new Traversal().delNodes(tree, tree.tree_node.Nodes[0]);
+            new Traversal().joinToString(tree);
+            Assert.Equal("(CLOSE>REF(CLOSE,1))|(CROSS(CLOSE,OPEN))", tree.expressions);
+            Assert.Equal(2, tree.tree_node.Nodes.Count);
+
+            // A new solution named like one in its folder gets its own id, in its target too.
+            TestEnv.Fresh();
+            SLNManage schema = new SLNManage(new RemotingService(CustomConfig.RemotingURI));
+            schema.LoadSchema();
+            SchemaNode twin = schema.addLeafNodeManage(schema.rootTreeNodes[0], "放量上涨");
+            Assert.Equal("XG.放量上涨1", twin.NodeId);
+            Assert.Equal("Invest,XG.放量上涨1", twin.TargetParameter);
         }
 
         [Fact]
