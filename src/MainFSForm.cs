@@ -396,6 +396,8 @@ namespace BRITEZA.XTrend.FS {
         private void IDXtreeView1_MouseDown(object sender, MouseEventArgs e) {
 
             TreeNode theNode = IDXtreeView.GetNodeAt(e.X, e.Y);
+            // Label editing is off unless this click is a second one on a selected group below.
+            IDXtreeView.LabelEdit = false;
             IndexInSameFile.Clear();
             IdxComment.Clear();
             if (e.Button == MouseButtons.Right) {
@@ -452,7 +454,6 @@ namespace BRITEZA.XTrend.FS {
             }else if(e.Button == MouseButtons.Left && theNode != null && (int)theNode.Tag == 4){
                 DisplayDescriptionCustom(theNode.Parent.Text);
             }
-            IDXtreeView.LabelEdit = false;
         }
 
         private void IDXtreeView_AfterLabelEdit(object sender, NodeLabelEditEventArgs e) {
@@ -472,7 +473,7 @@ namespace BRITEZA.XTrend.FS {
             if (e.Label != null)
                 IDXtreeView.SelectedNode.Text = checkName;
             IDXtreeView.SelectedNode.Tag = 2;
-            SysIdxTreeView1.LabelEdit = false;
+            IDXtreeView.LabelEdit = false;
         }
 
         private void IDXtreeView1_NodeMouseDoubleClick(object sender, TreeNodeMouseClickEventArgs e) {
