@@ -463,6 +463,8 @@ namespace BRITEZA.XTrend.FS
             IDXeditor editor = new IDXeditor(groupname, spacename, indexname, false);
             editor.StartPosition = FormStartPosition.CenterParent;
             editor.ShowDialog();
+            // Disposing the editor closes a completion list or parameter hint still open in it.
+            editor.Dispose();
         }
 
         /// <summary>

@@ -85,9 +85,10 @@ namespace BRITEZA.XTrend.FS
             base.Dispose(disposing);
             if (disposing)
             {
-                // Closes any completion window still open when this control is disposed, so no
-                // window is left referring to a disposed editor.
+                // Closes any completion or insight window still open when this control is disposed,
+                // so no window is left referring to a disposed editor.
                 CloseCodeCompletionWindow(this, EventArgs.Empty);
+                CloseInsightWindow(this, EventArgs.Empty);
             }
         }
 

@@ -259,6 +259,8 @@ namespace BRITEZA.XTrend.FS
             mian.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             mian.ShowDialog();
             mian.Close();
+            // Disposing the editor closes a completion list or parameter hint still open in it.
+            mian.Dispose();
         }
 
         public void UpdateGroup(string groupid, string newname)
