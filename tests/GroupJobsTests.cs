@@ -211,9 +211,12 @@ namespace FS.Tests
             // A second root group in the file is shown beside the first.
             XmlDocument doc = new XmlDocument();
             doc.Load(CustomIndexManage.XMLDocPath);
-            XmlElement second = (XmlElement)doc.DocumentElement.AppendChild(doc.CreateElement("Navigator"));
-            foreach (string[] a in new[] { new[] { "NodeId", "R2" }, new[] { "Type", "Group" }, new[] { "Title", "第二组" }, new[] { "ParentID", "" } })
-                second.SetAttribute(a[0], a[1]);
+            XmlElement second = doc.CreateElement("Navigator");
+            second.SetAttribute("NodeId", "R2");
+            second.SetAttribute("Type", "Group");
+            second.SetAttribute("Title", "第二组");
+            second.SetAttribute("ParentID", "");
+            doc.DocumentElement.AppendChild(second);
             doc.Save(CustomIndexManage.XMLDocPath);
             Open();
             Assert.Equal("自定义指标组:2(常用:2(子组:2) 新建组:2) 第二组:2", Show(cus.Nodes));
