@@ -169,42 +169,38 @@ namespace BRITEZA.XTrend.FS
 
         private void jButton1_Click(object sender, EventArgs e)
         {
-            TextBox box = this.jTextBox1;
-            TextBox box2 = this.jTextBox2;
-            ComboBox box3 = this.jComboBox2;
-            ComboBox box4 = this.jComboBox3;
             string str = "";
-            int num = 0;
-            if ((box2.Text != "") && (this.jComboBox1.SelectedIndex == 1))
+            int offset = 0;
+            if ((this.jTextBox2.Text != "") && (this.jComboBox1.SelectedIndex == 1))
             {
                 try
                 {
-                    num = int.Parse(box2.Text);
+                    offset = int.Parse(this.jTextBox2.Text);
                 }
                 catch
                 {
-                    num = 0;
+                    offset = 0;
                 }
             }
             IAccessor accessor = IAccessorFactroy.GetIAccessor();
             accessor.SetDataInterface(ScriptFunctionFactory.CreateFinanceInterface());
-            ReturnType base_ = default(ReturnType);
+            ReturnType returnType = default(ReturnType);
             // Index 1 is point calculation, which yields a single value. Otherwise a list of
             // values is computed.
             if (this.jComboBox1.SelectedIndex == 1)
             {
                 // Group and name are upper-cased before the lookup.
-                object obj2 = accessor.GetResultFromIdx_Single(box3.Text.ToUpper(), box4.Text.ToUpper(), num, null, ref base_);
+                object result = accessor.GetResultFromIdx_Single(this.jComboBox2.Text.ToUpper(), this.jComboBox3.Text.ToUpper(), offset, null, ref returnType);
                 // A null result ends the click without any message.
-                if (obj2 == null)
+                if (result == null)
                 {
                     return;
                 }
-                str = obj2.ToString();
+                str = result.ToString();
             }
             else
             {
-                System.Collections.Generic.List<object> results = accessor.GetResultsFromIdx(box3.Text.ToUpper(), box4.Text.ToUpper(), 0, null, ref base_);
+                System.Collections.Generic.List<object> results = accessor.GetResultsFromIdx(this.jComboBox2.Text.ToUpper(), this.jComboBox3.Text.ToUpper(), 0, null, ref returnType);
                 if (results == null)
                 {
                     return;
@@ -219,8 +215,8 @@ namespace BRITEZA.XTrend.FS
                     for (int i = 0; i < results.Count; i++)
                     {
                         // Days are numbered from 1, so results[0] is shown as day 1.
-                        int num2 = i + 1;
-                        str = str + "第" + num2.ToString() + "天:\t\t" + results[i].ToString() + "\r\n";
+                        int day = i + 1;
+                        str = str + "第" + day.ToString() + "天:\t\t" + results[i].ToString() + "\r\n";
                     }
                 }
             }
@@ -229,10 +225,10 @@ namespace BRITEZA.XTrend.FS
 
         private void jComboBox2_SelectedIndexChanged(object sender, EventArgs e)
         {
-            string text = this.jComboBox2.Text;
+            string ns = this.jComboBox2.Text;
             // The list is cleared first so names from the previous group do not stay in it.
             this.jComboBox3.Items.Clear();
-            using (System.Collections.Generic.SortedDictionary<string, FileContent>.Enumerator enumerator = Globals.NsToIDXTable[text].GetEnumerator())
+            using (System.Collections.Generic.SortedDictionary<string, FileContent>.Enumerator enumerator = Globals.NsToIDXTable[ns].GetEnumerator())
             {
                 while (enumerator.MoveNext())
                 {
@@ -243,16 +239,16 @@ namespace BRITEZA.XTrend.FS
             {
                 IDXeditor owner = (IDXeditor) base.Owner;
                 // Only the first name from the owner's Idxes is applied. Later ones are skipped.
-                bool flag = false;
+                bool nameSet = false;
                 using (System.Collections.Generic.IEnumerator<string> enumerator2 = owner.Idxes.GetEnumerator())
                 {
                     while (enumerator2.MoveNext())
                     {
                         string current = enumerator2.Current;
-                        if (!flag)
+                        if (!nameSet)
                         {
                             this.jComboBox3.Text = current;
-                            flag = true;
+                            nameSet = true;
                         }
                     }
                 }
