@@ -102,7 +102,7 @@ namespace BRITEZA.XTrend.FS
                         }
                         else
                         {
-                            LeafeNode lefnode = new LeafeNode((InsideNode)parent2, b.ToString());
+                            new LeafeNode((InsideNode)parent2, b.ToString());
                         }
 
 
@@ -113,7 +113,7 @@ namespace BRITEZA.XTrend.FS
             else if (exp != null)
                 node = new LeafeNode(parents2.Count != 0 ? parents2[parents2.Count - 1] : null, exp.ToString());
 
-            return (SLNNODE)node;
+            return node;
         }
     }
 
@@ -223,7 +223,7 @@ namespace BRITEZA.XTrend.FS
             xmlIorS.SetAttribute("name", str);
             // Inserting after LastChild appends the element, so the new index is placed last in
             // both the file and the view.
-            xmlnode.InsertAfter((XmlNode)xmlIorS, xmlnode.LastChild);
+            xmlnode.InsertAfter(xmlIorS, xmlnode.LastChild);
             doc.Save(groupcfg);
 
             IorS newIorS = new IorS(this, form, str, xmlIorS, doc, groupcfg);
@@ -241,10 +241,10 @@ namespace BRITEZA.XTrend.FS
             List<string> idxnames = BRITEZA.XTrend.FS.Core.Globals.GetAllIdxFromFile(name, iors.name);	// IorsName为要删除的目录名
             for (int i = 0; i < idxnames.Count; i++)
             {
-                IorS sgroup = findIorS(idxnames[i]);
-                treenode.Nodes.Remove(sgroup.treenode);
-                xmlnode.RemoveChild(sgroup.xmlnode);
-                iorses.Remove(sgroup);
+                IorS idx = findIorS(idxnames[i]);
+                treenode.Nodes.Remove(idx.treenode);
+                xmlnode.RemoveChild(idx.xmlnode);
+                iorses.Remove(idx);
             }
             doc.Save(groupcfg);
             string pfn = BRITEZA.XTrend.FS.Core.Globals.GetFileFullName(name, iors.name);
@@ -307,7 +307,7 @@ namespace BRITEZA.XTrend.FS
             if (hasNamespace(str)) return false;
             XmlElement xmlNamespace = doc.CreateElement("namespace");//保存到xml中
             xmlNamespace.SetAttribute("name", str);
-            xmlnode.InsertAfter((XmlNode)xmlNamespace, xmlnode.LastChild);
+            xmlnode.InsertAfter(xmlNamespace, xmlnode.LastChild);
             doc.Save(groupcfg);
 
             Namespace newnamespace = new Namespace(this, form, str, xmlNamespace, doc, groupcfg);
@@ -353,10 +353,10 @@ namespace BRITEZA.XTrend.FS
 
             // The object is found by its tree node after the node has been removed from the view;
             // the lookup compares only references, so this still works.
-            Namespace namespaces = findNamespace(p_g_node);
-            xmlnode.RemoveChild(namespaces.xmlnode);
+            Namespace ns = findNamespace(p_g_node);
+            xmlnode.RemoveChild(ns.xmlnode);
             doc.Save(groupcfg);
-            this.namespaces.Remove(namespaces);
+            namespaces.Remove(ns);
 
         }
     }
@@ -408,7 +408,7 @@ namespace BRITEZA.XTrend.FS
             }
             XmlElement xmlgroup = doc.CreateElement("group");//保存到xml中
             xmlgroup.SetAttribute("name", str);
-            xmlnode.InsertAfter((XmlNode)xmlgroup, xmlnode.LastChild);
+            xmlnode.InsertAfter(xmlgroup, xmlnode.LastChild);
             doc.Save(groupcfg);
             group newgroup = new group(this, form, str, xmlgroup, doc, groupcfg);
             groups.Add(newgroup);
@@ -422,18 +422,18 @@ namespace BRITEZA.XTrend.FS
             parent.Tree.SelectedNode = nodePrev;
             treenode.Nodes.Remove(p_g_node);
 
-            group groups = findgroup(p_g_node);
-            xmlnode.RemoveChild(groups.xmlnode);
+            group subgroup = findgroup(p_g_node);
+            xmlnode.RemoveChild(subgroup.xmlnode);
             doc.Save(groupcfg);
-            this.groups.Remove(groups);
+            groups.Remove(subgroup);
 
         }
-        public group findgroup(string p_g_node)
+        public group findgroup(string str)
         {
             IEnumerator<group> i = groups.GetEnumerator();
             while (i.MoveNext())
             {
-                if (i.Current.name == p_g_node) return i.Current;
+                if (i.Current.name == str) return i.Current;
             }
             return null;
         }
@@ -490,14 +490,14 @@ namespace BRITEZA.XTrend.FS
             this.parent.Tree.SelectedNode = p_g_node;
 
 
-            group groups = findgroup(p_g_node);
-            XmlNode zhuan = groups.xmlnode;
+            group subgroup = findgroup(p_g_node);
+            XmlNode moved = subgroup.xmlnode;
             // The previous sibling is taken before removal, so inserting before it swaps the two
             // elements; for example children A, B, C with B moved up become B, A, C.
-            XmlNode zhuan2 = zhuan.PreviousSibling;
+            XmlNode sibling = moved.PreviousSibling;
 
-            xmlnode.RemoveChild(zhuan);
-            xmlnode.InsertBefore(zhuan, zhuan2);
+            xmlnode.RemoveChild(moved);
+            xmlnode.InsertBefore(moved, sibling);
             doc.Save(groupcfg);
 
 
@@ -515,14 +515,14 @@ namespace BRITEZA.XTrend.FS
                 this.parent.Tree.SelectedNode = p_g_node;
 
 
-               group groups = findgroup(p_g_node);
-               XmlNode zhuan = groups.xmlnode;
+               group subgroup = findgroup(p_g_node);
+               XmlNode moved = subgroup.xmlnode;
                // The next sibling is taken before removal; inserting after it puts the moved
                // element one place further down.
-               XmlNode zhuan2 = zhuan.NextSibling;
+               XmlNode sibling = moved.NextSibling;
 
-               xmlnode.RemoveChild(zhuan);
-               xmlnode.InsertAfter(zhuan, zhuan2);
+               xmlnode.RemoveChild(moved);
+               xmlnode.InsertAfter(moved, sibling);
                doc.Save(groupcfg);
 
 
@@ -592,7 +592,7 @@ namespace BRITEZA.XTrend.FS
             }
             XmlElement xmlGROUP = doc.CreateElement("GROUP");//保存到xml中
             xmlGROUP.SetAttribute("name", str);
-            xmlroot.InsertAfter((XmlNode)xmlGROUP, xmlroot.LastChild);
+            xmlroot.InsertAfter(xmlGROUP, xmlroot.LastChild);
             doc.Save(groupcfg);
             GROUP newGROUP = new GROUP(this, form, str, xmlGROUP, doc, groupcfg);
             GROUPS.Add(newGROUP);
@@ -607,19 +607,19 @@ namespace BRITEZA.XTrend.FS
             Tree.SelectedNode = nodePrev;
             Tree.Nodes.Remove(p_g_node);
 
-            GROUP GROUPS = findGROUP(p_g_node);
-            xmlroot.RemoveChild(GROUPS.xmlnode);
+            GROUP topgroup = findGROUP(p_g_node);
+            xmlroot.RemoveChild(topgroup.xmlnode);
             doc.Save(groupcfg);
-            this.GROUPS.Remove(GROUPS);
+            GROUPS.Remove(topgroup);
 
         }
-        public GROUP findGROUP(string p_g_node)
+        public GROUP findGROUP(string str)
 
         {
             IEnumerator<GROUP> i = GROUPS.GetEnumerator();
             while (i.MoveNext())
             {
-                if (i.Current.name == p_g_node) return i.Current;
+                if (i.Current.name == str) return i.Current;
             }
             return null;
         }
@@ -688,17 +688,16 @@ namespace BRITEZA.XTrend.FS
         /// </summary>
         public IorS findIorS(TreeNode p_g_node)
         {
-            GROUP GROUPS = findGROUPinGroupinNamespaceInIors(p_g_node);
-            if (GROUPS != null)
+            GROUP topgroup = findGROUPinGroupinNamespaceInIors(p_g_node);
+            if (topgroup != null)
             {
-                group groups = GROUPS.findgroupInNamespaceInIors(p_g_node);
-                if (groups != null)
+                group subgroup = topgroup.findgroupInNamespaceInIors(p_g_node);
+                if (subgroup != null)
                 {
-                    Namespace namespaces = groups.findNamespaceInIorS(p_g_node);
-                    if (namespaces != null)
+                    Namespace ns = subgroup.findNamespaceInIorS(p_g_node);
+                    if (ns != null)
                     {
-                        IorS iorses = namespaces.findIorS(p_g_node);
-                        return iorses;
+                        return ns.findIorS(p_g_node);
                     }
                 }
             }
@@ -709,10 +708,9 @@ namespace BRITEZA.XTrend.FS
         /// </summary>
         public Namespace findNamespace(TreeNode p_g_node)
         {
-            GROUP GROUPS = findGROUPinGroupinNamespace(p_g_node);
-            group groups = GROUPS.findgroupinNamespace(p_g_node);
-            Namespace namespaces = groups.findNamespace(p_g_node);
-            return namespaces;
+            GROUP topgroup = findGROUPinGroupinNamespace(p_g_node);
+            group subgroup = topgroup.findgroupinNamespace(p_g_node);
+            return subgroup.findNamespace(p_g_node);
         }
         public void upGROUP(TreeNode p_g_node)
         {
@@ -727,12 +725,12 @@ namespace BRITEZA.XTrend.FS
 
 
 
-            GROUP groups = findGROUP(p_g_node);
-            XmlNode zhuan = groups.xmlnode;
-            XmlNode zhuan2 = zhuan.PreviousSibling;
+            GROUP topgroup = findGROUP(p_g_node);
+            XmlNode moved = topgroup.xmlnode;
+            XmlNode sibling = moved.PreviousSibling;
 
-            xmlroot.RemoveChild(zhuan);
-            xmlroot.InsertBefore(zhuan, zhuan2);
+            xmlroot.RemoveChild(moved);
+            xmlroot.InsertBefore(moved, sibling);
             doc.Save(groupcfg);
 
 
@@ -750,12 +748,12 @@ namespace BRITEZA.XTrend.FS
 
 
 
-            GROUP GROUPS = findGROUP(p_g_node);
-            XmlNode zhuan = GROUPS.xmlnode;
-            XmlNode zhuan2 = zhuan.NextSibling;
+            GROUP topgroup = findGROUP(p_g_node);
+            XmlNode moved = topgroup.xmlnode;
+            XmlNode sibling = moved.NextSibling;
 
-            xmlroot.RemoveChild(zhuan);
-            xmlroot.InsertAfter(zhuan, zhuan2);
+            xmlroot.RemoveChild(moved);
+            xmlroot.InsertAfter(moved, sibling);
             doc.Save(groupcfg);
 
         }
@@ -765,35 +763,32 @@ namespace BRITEZA.XTrend.FS
         /// </summary>
         public XGNODE findNODE(TreeNode p_g_node)
         {
-            GROUP GROUP = findGROUP(p_g_node);
-            if (GROUP != null) return GROUP;
+            GROUP topgroup = findGROUP(p_g_node);
+            if (topgroup != null) return topgroup;
             else
             {
-                GROUP = findGROUPingroup(p_g_node);
-                if (GROUP != null)
+                topgroup = findGROUPingroup(p_g_node);
+                if (topgroup != null)
                 {
-                    group group = GROUP.findgroup(p_g_node);
-                    return group;
+                    return topgroup.findgroup(p_g_node);
                 }
                 else
                 {
 
-                    GROUP = findGROUPinGroupinNamespace(p_g_node);
-                    if (GROUP != null)
+                    topgroup = findGROUPinGroupinNamespace(p_g_node);
+                    if (topgroup != null)
                     {
-                        group group = GROUP.findgroupinNamespace(p_g_node);
-                        Namespace namespaces = group.findNamespace(p_g_node);
-                        return namespaces;
+                        group subgroup = topgroup.findgroupinNamespace(p_g_node);
+                        return subgroup.findNamespace(p_g_node);
                     }
                     else
                     {
-                        GROUP = findGROUPinGroupinNamespaceInIors(p_g_node);
-                        if (GROUP != null)
+                        topgroup = findGROUPinGroupinNamespaceInIors(p_g_node);
+                        if (topgroup != null)
                         {
-                            group group = GROUP.findgroupInNamespaceInIors(p_g_node);
-                            Namespace namespaces = group.findNamespaceInIorS(p_g_node);
-                            IorS iorses = namespaces.findIorS(p_g_node);
-                            return iorses;
+                            group subgroup = topgroup.findgroupInNamespaceInIors(p_g_node);
+                            Namespace ns = subgroup.findNamespaceInIorS(p_g_node);
+                            return ns.findIorS(p_g_node);
                         }
                         else
                             return null;
