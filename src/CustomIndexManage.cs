@@ -146,7 +146,6 @@ namespace BRITEZA.XTrend.FS
             // allNamespace is cleared here and rebuilt by LoadTreeNodes.
             ClearTree();
             List<IndexGroup> rootindexgroups = GetRootNode();
-            List<IndexGroup> ig = GetAllGroupInfo();
             // A new holder node for each root: adding its Nodes[0] to the tree does not remove it
             // from the holder, so a shared holder would hand the first root out again.
             foreach (IndexGroup indexgroup in rootindexgroups)
@@ -303,14 +302,14 @@ namespace BRITEZA.XTrend.FS
         /// <param name="parentId">父组ID</param>
         public void CreateNewGroup(string groupid, string groupname, string parentId)
         {
-            List<string> strType = new List<string>();
+            List<string> nsset = new List<string>();
             IndexGroup indexgroup = new IndexGroup();
             indexgroup.NodeId = groupid;
             indexgroup.NodeName = groupname;
             indexgroup.ParentId = parentId;
             // Starts with an empty namespace list; namespaces are added later with
             // CreateNewNameSpace.
-            indexgroup.Namespace = strType;
+            indexgroup.Namespace = nsset;
 
             XmlDocument xmldoc = new XmlDocument();
             xmldoc.XmlResolver = null;
@@ -700,10 +699,8 @@ namespace BRITEZA.XTrend.FS
         /// <param name="currentNode">当前命名空间节点</param>
         private void delIndexFile(TreeNode currentNode)
         {
-            // The new TreeNode is replaced at once; the walk uses FirstNode and NextNode across
-            // the indicator children.
-            TreeNode tn = new TreeNode();   //代表命名空间下的指标树节点
-            tn = currentNode.FirstNode;
+            // The walk uses FirstNode and NextNode across the indicator children.
+            TreeNode tn = currentNode.FirstNode;   //代表命名空间下的指标树节点
             while (tn != null)
             {
                 string indexname = tn.Text;
@@ -721,8 +718,7 @@ namespace BRITEZA.XTrend.FS
         /// <returns>分割后的字符串数组</returns>
         private string[] ConvetToArray(string name)
         {
-            string[] splitString = name.Split(new char[] { ';' });
-            return splitString;
+            return name.Split(new char[] { ';' });
         }
 
         /// <summary>

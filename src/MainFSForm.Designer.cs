@@ -43,7 +43,7 @@ namespace BRITEZA.XTrend.FS {
             this.重命名ToolStripMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
             this.删除ToolStripMenuItem5 = new System.Windows.Forms.ToolStripMenuItem();
             this.修改ToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
-            this.sToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.试运行ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.importIDXFileDialog = new System.Windows.Forms.OpenFileDialog();
             this.导入指标文件ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.tabControl1.SuspendLayout();
@@ -309,7 +309,7 @@ namespace BRITEZA.XTrend.FS {
             this.重命名ToolStripMenuItem2,
             this.删除ToolStripMenuItem5,
             this.修改ToolStripMenuItem1,
-            this.sToolStripMenuItem,
+            this.试运行ToolStripMenuItem,
             this.导入指标文件ToolStripMenuItem});
             this.IDXCustomContextMenuStrip.Name = "IDXCostomContextMenuStrip";
             this.IDXCustomContextMenuStrip.Size = new System.Drawing.Size(143, 158);
@@ -349,12 +349,12 @@ namespace BRITEZA.XTrend.FS {
             this.修改ToolStripMenuItem1.Text = "修改";
             this.修改ToolStripMenuItem1.Click += new System.EventHandler(this.修改ToolStripMenuItem1_Click);
             // 
-            // sToolStripMenuItem
+            // 试运行ToolStripMenuItem
             // 
-            this.sToolStripMenuItem.Name = "sToolStripMenuItem";
-            this.sToolStripMenuItem.Size = new System.Drawing.Size(118, 22);
-            this.sToolStripMenuItem.Text = "试运行";
-            this.sToolStripMenuItem.Click += new System.EventHandler(this.sToolStripMenuItem_Click);
+            this.试运行ToolStripMenuItem.Name = "试运行ToolStripMenuItem";
+            this.试运行ToolStripMenuItem.Size = new System.Drawing.Size(118, 22);
+            this.试运行ToolStripMenuItem.Text = "试运行";
+            this.试运行ToolStripMenuItem.Click += new System.EventHandler(this.试运行ToolStripMenuItem_Click);
             // 
             // 导入指标文件ToolStripMenuItem
             // 
@@ -434,7 +434,7 @@ namespace BRITEZA.XTrend.FS {
         private System.Windows.Forms.ToolStripMenuItem 重命名ToolStripMenuItem2;
         private System.Windows.Forms.ToolStripMenuItem 删除ToolStripMenuItem5;
         private System.Windows.Forms.ToolStripMenuItem 修改ToolStripMenuItem1;
-        private System.Windows.Forms.ToolStripMenuItem sToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 试运行ToolStripMenuItem;
         private System.Windows.Forms.OpenFileDialog importIDXFileDialog;
         private System.Windows.Forms.ToolStripMenuItem 导入指标文件ToolStripMenuItem;
     }

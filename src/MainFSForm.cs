@@ -549,14 +549,14 @@ namespace BRITEZA.XTrend.FS {
             }
         }
 
-        private void sToolStripMenuItem_Click(object sender, EventArgs e) {
+        private void 试运行ToolStripMenuItem_Click(object sender, EventArgs e) {
             // A node with no children, normally a formula, is run under its parent's text, its
             // namespace. A node with children is run under its own text.
-            string selectedNode = "";
+            string ns = "";
             if (customindexmanage.CustomIndexTree.SelectedNode.Nodes.Count == 0)
-                selectedNode = customindexmanage.CustomIndexTree.SelectedNode.Parent.Text;
-            else selectedNode = customindexmanage.CustomIndexTree.SelectedNode.Text;
-            Testdlg dlg = new Testdlg(selectedNode,this);
+                ns = customindexmanage.CustomIndexTree.SelectedNode.Parent.Text;
+            else ns = customindexmanage.CustomIndexTree.SelectedNode.Text;
+            Testdlg dlg = new Testdlg(ns,this);
             dlg.StartPosition = FormStartPosition.CenterParent;
             // ShowDialog blocks until the dialog closes. Close then releases it, since a modal
             // form is only hidden when it closes.

@@ -145,13 +145,13 @@ namespace BRITEZA.XTrend.FS
                     List<String> idxset = this.GetIdxFromNamespace(ns);
                     if (idxset.Count > 0)
                     {
-                        foreach (String idr in idxset)
+                        foreach (String idx in idxset)
                         {
-                            System.Windows.Forms.TreeNode nsnode0 = new System.Windows.Forms.TreeNode();
-                            nsnode0.Name = idr;
-                            nsnode0.Text = idr;
-                            nsnode0.Tag = (int)nodetype.IorS + 1;
-                            nsnode.Nodes.Add(nsnode0);
+                            System.Windows.Forms.TreeNode idxnode = new System.Windows.Forms.TreeNode();
+                            idxnode.Name = idx;
+                            idxnode.Text = idx;
+                            idxnode.Tag = (int)nodetype.IorS + 1;
+                            nsnode.Nodes.Add(idxnode);
                         }
                     }
                 }
@@ -255,12 +255,12 @@ namespace BRITEZA.XTrend.FS
 
         public void CreateNewIndex(string groupname, string spacename, string indexname)
         {
-            IDXeditor mian = new IDXeditor(groupname, spacename, indexname, true);
-            mian.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-            mian.ShowDialog();
-            mian.Close();
+            IDXeditor editor = new IDXeditor(groupname, spacename, indexname, true);
+            editor.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            editor.ShowDialog();
+            editor.Close();
             // Disposing the editor closes a completion list or parameter hint still open in it.
-            mian.Dispose();
+            editor.Dispose();
         }
 
         public void UpdateGroup(string groupid, string newname)

@@ -136,7 +136,7 @@ namespace FS.Tests
                 }
                 dlg.Close();
             });
-            Call("sToolStripMenuItem_Click", null, EventArgs.Empty);
+            Call("试运行ToolStripMenuItem_Click", null, EventArgs.Empty);
             Assert.Equal("运算结果是: \r\nNaN --- " + last, shown[0].Split('\n')[0] + "\n" + shown[0].Split('\n')[1]);
             Assert.Contains("第3天:\t\t" + (close[0] + close[1] + close[2]) / 3, shown[1]);
             Assert.Contains("第" + close.Length + "天:\t\t" + last, shown[1]);
