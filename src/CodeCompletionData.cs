@@ -31,8 +31,7 @@ namespace BRITEZA.XTrend.FS
                 // is stored but never read, and a lookup that fails returns null.
                 try
                 {
-                    string s = ResourceService.GetString(this.text);
-                    return s;
+                    return ResourceService.GetString(this.text);
                 }
                 catch
                 {

@@ -24,34 +24,34 @@ namespace BRITEZA.XTrend.FS
         /// <summary>
         /// Returns true when the key has opened a popup window. Nothing is shown inside comments.
         /// </summary>
-        public virtual bool HandleKeyPress(FSTextEditorControl IDXeditor, char ch)
+        public virtual bool HandleKeyPress(FSTextEditorControl editor, char ch)
         {
-            if (IsInComment(IDXeditor))
+            if (IsInComment(editor))
                 return false;
             switch (ch)
             {
                 case '(':
                     IFSInsightDataProvider insightDataProvider = new IDXInsightDataProvider();
                     // '(' shows parameter hints for the function before the caret.
-                    insightDataProvider.SetupDataProvider(IDXeditor.OwnerForm, IDXeditor.ActiveTextAreaControl.TextArea);
-                    IDXeditor.ShowInsightWindow(insightDataProvider);
+                    insightDataProvider.SetupDataProvider(editor.OwnerForm, editor.ActiveTextAreaControl.TextArea);
+                    editor.ShowInsightWindow(insightDataProvider);
                     return true;
                 case '.':
                     if (enableDotCompletion)
                     {
-                        IDXeditor.ShowCompletionWindow(new CodeCompletionDataProvider(), ch);
+                        editor.ShowCompletionWindow(new CodeCompletionDataProvider(), ch);
                         return true;
                     }
                     return false;
                 case ' ':
-                    string word = IDXeditor.GetWordBeforeCaret();
-                    if (word != null) return HandleKeyword(IDXeditor, word);
+                    string word = editor.GetWordBeforeCaret();
+                    if (word != null) return HandleKeyword(editor, word);
                     return false;
                 default:
                     // Any letter opens the completion list with that letter preselected.
                     if (Char.IsLetter(ch))
                     {
-                        IDXeditor.ShowAndSelectCompletionWindow(new CodeCompletionDataProvider(), ch);
+                        editor.ShowAndSelectCompletionWindow(new CodeCompletionDataProvider(), ch);
                         return true;
                     }
                     return false;
@@ -61,7 +61,7 @@ namespace BRITEZA.XTrend.FS
         /// <summary>
         /// Hook for subclasses; the default handles no keywords.
         /// </summary>
-        public virtual bool HandleKeyword(FSTextEditorControl IDXeditor, string word)
+        public virtual bool HandleKeyword(FSTextEditorControl editor, string word)
         {
             return false;
         }
@@ -69,15 +69,15 @@ namespace BRITEZA.XTrend.FS
         /// <summary>
         /// 检查光标是否位于注释中
         /// </summary>
-        /// <param name="IDXeditor">编辑器</param>
+        /// <param name="editor">编辑器</param>
         /// <returns>是否位于注释中</returns>
-        private bool IsInComment(FSTextEditorControl IDXeditor)
+        private bool IsInComment(FSTextEditorControl editor)
         {
             // A heuristic over the text before the caret: a "//" counts as a comment only if it
             // lies on the current line, with braces used to tell a comment apart from a
             // brace-delimited string.
-            int offset = IDXeditor.ActiveTextAreaControl.Caret.Offset;
-            string text = IDXeditor.Document.GetText(0, offset);
+            int offset = editor.ActiveTextAreaControl.Caret.Offset;
+            string text = editor.Document.GetText(0, offset);
             int lastBracesBeforePos = text.LastIndexOf('{');
             int lastBracesAfterPos = text.LastIndexOf('}');
             int lastCommentBeforePos = text.LastIndexOf("//");

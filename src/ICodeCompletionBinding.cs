@@ -9,6 +9,6 @@ namespace BRITEZA.XTrend.FS
 		/// <returns>
 		/// true if a completion window should be opened.
 		/// </returns>
-		bool HandleKeyPress(FSTextEditorControl IDXeditor, char ch);
+		bool HandleKeyPress(FSTextEditorControl editor, char ch);
 	}
 }

@@ -69,7 +69,7 @@ namespace BRITEZA.XTrend.FS
                 {
                     // The parsed value only serves as a check and is discarded; the text as typed
                     // is what gets stored, so "1.50" stays "1.50".
-                    double temp = Double.Parse(def_val);
+                    Double.Parse(def_val);
                 }
                 catch
                 {
@@ -239,11 +239,11 @@ namespace BRITEZA.XTrend.FS
         /// <param name="e"></param>
         private void jTextBox1_KeyPress(object sender, KeyPressEventArgs e)
         {
-            string i = jTextBox1.Text;
+            string text = jTextBox1.Text;
             // Only digits, '.' and control keys such as Backspace get through, and '.' is refused
             // as the first character. Text like "1..2" can still be typed; the Double.Parse check
             // in the Add handler rejects it.
-            if (i == "" && e.KeyChar == '.')
+            if (text == "" && e.KeyChar == '.')
             {
                 e.Handled = true;
             }

@@ -234,7 +234,6 @@ namespace BRITEZA.XTrend.FS
 			// Editing is allowed only when the clicked column's header text equals this literal.
 			if(subItemTitle == "参数默认值")				//点击的是“参数默认值”列标题
 			{
-				Rectangle newEdit = new Rectangle(columnL,li.Bounds.Y,columnR,li.Bounds.Bottom);
 				editBox.Size = new Size(columnR-columnL,li.Bounds.Bottom-li.Bounds.Top);
 				editBox.Location = new Point(columnL,li.Bounds.Y);
 				editBox.Show();

@@ -245,7 +245,6 @@ namespace BRITEZA.XTrend.FS
             // on the notes column.
             if (subItemTitle == ParaValueTitle)				//点击的是“参数注释”列标题
             {
-                Rectangle newEdit = new Rectangle(columnL, li.Bounds.Y, columnR, li.Bounds.Bottom);
                 editBox.Size = new Size(columnR - columnL, li.Bounds.Bottom - li.Bounds.Top);
                 editBox.Location = new Point(columnL, li.Bounds.Y);
                 editBox.Show();

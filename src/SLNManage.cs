@@ -169,7 +169,7 @@ namespace BRITEZA.XTrend.FS
                 // empty.
                 foreach (KeyValuePair<string, FileContent> p in Globals.SymTable)
                 {
-                    rsExpression =(Expression) p.Value.Node;
+                    rsExpression = p.Value.Node;
                 }
             }
             // Cleared so that the next parse starts from an empty global table.
@@ -194,8 +194,7 @@ namespace BRITEZA.XTrend.FS
             node.NodeType = BRITEZA.DBY.Remoting.NodeType.Invest;
             node.TargetId = "BRITEZA.XTrend.Modules.InvestCombine";
 
-            List<SchemaNode> sn = schema_nodes;
-            foreach (var s in sn)
+            foreach (var s in schema_nodes)
             {
                 // Each match appends "1" to Name and NodeId, and later entries are compared with
                 // the new id. If "A.x" exists, the id becomes "A.x1". Entries earlier in the list
