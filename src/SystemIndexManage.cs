@@ -66,21 +66,16 @@ namespace BRITEZA.XTrend.FS
 
         public List<IndexGroup> GetAllGroupInfo()
         {
-            // The loop only ever runs once: a failure sets flag to false, which ends the loop and
-            // returns an empty list, so callers that iterate the result find no group.
-            bool flag = true;
-            do
+            // A failing service gives an empty list, so callers that iterate the result find no
+            // group.
+            try
             {
-                try
-                {
-                    return dbyFactory.GetSchemaNodeAnalyse().GetIndexGroup();
-                }
-                catch (Exception)
-                {
-                    flag = false;
-                }
-            } while (flag);
-            return new List<IndexGroup>();
+                return dbyFactory.GetSchemaNodeAnalyse().GetIndexGroup();
+            }
+            catch (Exception)
+            {
+                return new List<IndexGroup>();
+            }
         }
 
         private void ClearTree()
